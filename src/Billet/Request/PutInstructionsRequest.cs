@@ -1,0 +1,17 @@
+using DraroLix.Solutions.Primitives.Abstractions.Boleto.Request;
+using DraroLix.Solutions.Primitives.Enumerations.Boleto;
+
+
+namespace DraroLix.Solutions.Primitives.Billet.Request
+{
+    /// <summary>
+    /// Requisição para atualizar o boleto
+    /// </summary>
+    public class PutInstructionsRequest : PutInstructionsRequestBase
+    {
+        /// <summary>
+        /// Obtém a instância.
+        /// </summary>
+        public PutInstructionsRequest() { }
+    }
+}

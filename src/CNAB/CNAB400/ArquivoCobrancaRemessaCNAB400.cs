@@ -1,0 +1,66 @@
+using DraroLix.Solutions.Primitives.CNAB.CNAB400.Abstractions;
+using DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Remessa;
+using DraroLix.Solutions.Primitives.CNAB.CNAB400.Contract;
+using DraroLix.Solutions.Primitives.Enumerations;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace DraroLix.Solutions.Primitives.CNAB.CNAB400
+{
+    /// <summary>
+    /// Parses an outgoing remittance file; fixed-width records are dispatched by their first
+    /// character.
+    /// </summary>
+    public class ArquivoCobrancaRemessaCNAB400 : ArquivoBase<Header, Trailer>
+    {
+        public static ArquivoCobrancaRemessaCNAB400 Criar(string conteudoDoArquivo)
+        {
+            // Null, empty or whitespace-only content yields null rather than an empty file object.
+            if (string.IsNullOrWhiteSpace(conteudoDoArquivo))
+                return null;
+
+            var lines = conteudoDoArquivo.Split('\n');
+            var arquivo = new ArquivoCobrancaRemessaCNAB400();
+
+            void EnsureRegistros()
+            {
+                if (arquivo.Registros == null)
+                    arquivo.Registros = new List<IRegistro>();
+            }
+
+            foreach (var l in lines)
+            {
+                // Only lines exactly 400 characters long after dropping a trailing carriage return
+                // are read; shorter, longer or blank lines are skipped silently.
+                if (l.Trim(new[] { '\r' }).Length != 400)
+                    continue;
+
+                // Record types other than 0, 1, 2 and 9 are ignored; a second header or trailer
+                // replaces the earlier one.
+                switch (l[0])
+                {
+                    case '0':
+                        arquivo.Header = new Header(l);
+                        break;
+                    case '1':
+                        EnsureRegistros();
+                        arquivo.Registros.Add(new Detalhe1(l));
+                        break;
+                    case '2':
+                        EnsureRegistros();
+                        arquivo.Registros.Add(new Detalhe2ComplementoMulta(l));
+                        break;
+                    case '9':
+                        arquivo.Trailer = new Trailer(l);
+                        break;
+                }
+            }
+
+            arquivo.Prepare();
+
+            return arquivo;
+        }
+    }
+}
