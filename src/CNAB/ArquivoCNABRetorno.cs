@@ -4,7 +4,7 @@ namespace DraroLix.Solutions.Primitives.CNAB
     using DraroLix.Solutions.Primitives.ThirdParties.Sicredi;
     using System;
     using System.Linq;
-    using CNAB240 = DraroLix.Solutions.Primitives.CNAB.CNAB240.ArquivoCNAB240;
+    using DraroLix.Solutions.Primitives.CNAB.CNAB240;
 
     public static class ArquivoCNABRetorno
     {
@@ -29,7 +29,7 @@ namespace DraroLix.Solutions.Primitives.CNAB
             if (IsVAR(file))
             {
                 // Scan files are always reported as 240-column, whatever their line length.
-                return (true, CNAB240.CriarDeVarreduraDDA(file));
+                return (true, ArquivoCNAB240.CriarDeVarreduraDDA(file));
             }
 
             if (file.Tipo == "PAG")
@@ -40,7 +40,7 @@ namespace DraroLix.Solutions.Primitives.CNAB
 
             if (Is240(conteudoArquivo))
             {
-                var reader = CNAB240.Criar(conteudoArquivo);
+                var reader = ArquivoCNAB240.Criar(conteudoArquivo);
 
                 // A zero account in the header is filled from the account taken from the file
                 // name; a name that is not valid leaves Conta null.

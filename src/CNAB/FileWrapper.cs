@@ -7,7 +7,6 @@ namespace DraroLix.Solutions.Primitives.CNAB
     using DraroLix.Solutions.Primitives.Enumerations;
     using System.Text.RegularExpressions;
     using Unimake;
-    using System.Extensions;
     using System.Text.Json;
     using System.IO.Compression;
 

@@ -2,7 +2,6 @@
 
 using DraroLix.Solutions.Primitives.Enumerations;
 using System;
-using System.Extensions;
 using Unimake;
 
 #endregion Usings

@@ -11,7 +11,7 @@ namespace DraroLix.Solutions.Primitives.Formatter
         /// <summary>
         /// Construtor da classe.
         /// </summary>
-        public BBMessageFormatter() : base(bankCode: Banco.BancoDoBrasil, maxLineChars: 55, maxLines: 3)
+        public BBMessageFormatter() : base(bank: Banco.BancoDoBrasil, maxCharsPerLine: 55, maxLines: 3)
         { }
     }
 }

@@ -11,7 +11,7 @@ namespace DraroLix.Solutions.Primitives.Formatter
         /// <summary>
         /// Construtor da classe.
         /// </summary>
-        public SicoobMessageFormatter() : base(bankCode: Banco.Sicoob, maxLineChars: 40, maxLines: 5)
+        public SicoobMessageFormatter() : base(bank: Banco.Sicoob, maxCharsPerLine: 40, maxLines: 5)
         { }
     }
 }

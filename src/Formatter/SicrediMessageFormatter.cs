@@ -11,7 +11,7 @@ namespace DraroLix.Solutions.Primitives.Formatter
         /// <summary>
         /// Construtor da classe.
         /// </summary>
-        public SicrediMessageFormatter() : base(bankCode: Banco.Sicredi, maxLineChars: 80, maxLines: 4)
+        public SicrediMessageFormatter() : base(bank: Banco.Sicredi, maxCharsPerLine: 80, maxLines: 4)
         { }
     }
 }

@@ -9,7 +9,7 @@ namespace System
 	public static class CodigoHistoricoExtratoExtensions
 	{
 		public static (CodigoHistoricoExtrato Codigo, string DescricaoHistoricoBancario) ToCodigoHistoricoExtrato(this object value,
-			Banco banco, string description, string additionalInfo)
+			Banco banco, string description, string additionalInfo = null)
 		{
 			// Resolved on every call; AddDraroLixPrimitivesServices must have been called with a
 			// registration of this converter.

@@ -1,5 +1,4 @@
 using DraroLix.Solutions.Primitives.Abstractions.Boleto.Request;
-using DraroLix.Solutions.Primitives.Enumerations.Boleto;
 
 
 namespace DraroLix.Solutions.Primitives.Billet.Request

@@ -273,7 +273,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240
                         case '1':
                             // For a lot header, Sicoob lots are read as collection lots and every
                             // other bank as statement lots.
-                            if (controle.Banco == Banco.Sicoob)
+                            if (controle.Banco == Enumerations.Banco.Sicoob)
                             {
                                 var loteDeCobranca = new LoteDeTitulosEmCobranca
                                 {
@@ -390,7 +390,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240
                             // A lot trailer builds a new lot and replaces the entry for that
                             // number. The lot's details stay under the lot made from its header,
                             // and the trailer goes on the new lot, which Lotes also receives.
-                            if (controle.Banco == Banco.Sicoob)
+                            if (controle.Banco == Enumerations.Banco.Sicoob)
                             {
                                 var loteDeCobranca = new LoteDeTitulosEmCobranca
                                 {
@@ -435,7 +435,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240
         {
             // Only Sicredi and Itau scan files are read. Any other bank throws
             // NotImplementedException.
-            if (fileWrapper.Banco == Banco.Sicredi)
+            if (fileWrapper.Banco == Enumerations.Banco.Sicredi)
             {
                 // A Sicredi file already marked as a CNAB scan file gives null here and is not
                 // read by the Sicredi reader.
@@ -447,7 +447,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240
                 var reader = new ThirdParties.Sicredi.VarreduraFileReader(fileWrapper);
                 return reader.Read();
             }
-            else if (fileWrapper.Banco == Banco.Itau)
+            else if (fileWrapper.Banco == Enumerations.Banco.Itau)
             {
                 var reader = new ThirdParties.Itau.VarreduraFileReader(fileWrapper);
                 return reader.Read();

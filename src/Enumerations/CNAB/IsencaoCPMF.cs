@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace DraroLix.Solutions.Primitives.Enumerations.CNAB
 {
     /// <summary>
-    /// Here 0 is a real member, Isento, so an unset field reads as exempt. 3 has no member.
+    /// Here 0 is a real member, Isento, so an unset field reads as exempt.
     /// </summary>
     public enum IsencaoCPMF : int
     {
@@ -15,6 +15,9 @@ namespace DraroLix.Solutions.Primitives.Enumerations.CNAB
 
         [Description("Bonificado")]
         Bonificado = 2,
+
+        [Description("Mantido no Registro")]
+        MantidoNoRegistro = 3,
 
         [Description("Não Informado")]
         NaoInformado = 4,

@@ -11,6 +11,9 @@ namespace DraroLix.Solutions.Primitives.Enumerations.CNAB
         NaoEhBoletoDDA = 0,
 
         [Description("É Boleto DDA")]
-        EhBoletoDDA = 1
+        EhBoletoDDA = 1,
+
+        [Description("N - Telemática ou comando não encontrado")]
+        NTelematicaOuComandoNaoEncontrado = 2
     }
 }

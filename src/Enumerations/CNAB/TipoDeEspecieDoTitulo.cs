@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace DraroLix.Solutions.Primitives.Enumerations.CNAB
 {
     /// <summary>
-    /// Values 10 to 12, 14 and 19 to 98 have no member. The rural kinds and Outros at 100 to 102
+    /// Values 10 to 12, 14, 19, 25, 31 to 33 and 35 to 98 have no member; Sicredi's letters A to O are 20 plus the letter's place after A, so they are written in 2 digits. The rural kinds and Outros at 100 to 102
     /// lie above Diversos at 99, and they still fit the byte backing, which allows up to 255.
     /// </summary>
     public enum TipoDeEspecieDoTitulo : byte
@@ -50,6 +50,28 @@ namespace DraroLix.Solutions.Primitives.Enumerations.CNAB
         [Description("Boleto de Proposta")]
         BoletoDeProposta = 18,
 
+        [Description("Sicredi A - Duplicata Mercantil por Indicação")]
+        A = 20,
+        [Description("Sicredi B - Duplicata Rural")]
+        B = 21,
+        [Description("Sicredi C - Nota Promissória")]
+        C = 22,
+        [Description("Sicredi D - Nota Promissória Rural")]
+        D = 23,
+        [Description("Sicredi E - Nota de Seguros")]
+        E = 24,
+        [Description("Sicredi G - Recibo")]
+        G = 26,
+        [Description("Sicredi H - Letra de Câmbio")]
+        H = 27,
+        [Description("Sicredi I - Nota de Débito")]
+        I = 28,
+        [Description("Sicredi J - Duplicata de Serviço por Indicação")]
+        J = 29,
+        [Description("Sicredi K - Outros")]
+        K = 30,
+        [Description("Sicredi O - Boleto Proposta")]
+        O = 34,
         [Description("Diversos")]
         Diversos = 99,
 

@@ -1,8 +1,8 @@
 namespace DraroLix.Solutions.Primitives.Enumerations.Extrato
 {
     /// <summary>
-    /// Backed by short, so stored and serialized values are 0 for Parcial, 1 for Final and 2 for
-    /// Intra_Dia.
+    /// Backed by short, so stored and serialized values are 0 for Parcial, 1 for Final, 2 for
+    /// Intra_Dia and 3 for Inicial.
     /// </summary>
     public enum PosicaoSaldoExtrato : short
     {
@@ -10,6 +10,8 @@ namespace DraroLix.Solutions.Primitives.Enumerations.Extrato
 
         Final,
 
-        Intra_Dia
+        Intra_Dia,
+
+        Inicial
     }
 }

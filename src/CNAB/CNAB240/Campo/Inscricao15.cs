@@ -1,7 +1,6 @@
 using DraroLix.Solutions.Primitives.CNAB.CNAB240.Abstractions;
 using DraroLix.Solutions.Primitives.Enumerations;
 using System.ComponentModel.DataAnnotations;
-using System.Extensions;
 using System.Linq;
 
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo

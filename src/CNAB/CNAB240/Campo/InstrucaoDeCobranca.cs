@@ -1,5 +1,4 @@
 using DraroLix.Solutions.Primitives.CNAB.CNAB240.Abstractions;
-using System.Extensions;
 using System.Linq;
 
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo

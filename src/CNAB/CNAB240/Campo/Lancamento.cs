@@ -4,7 +4,6 @@ using DraroLix.Solutions.Primitives.Enumerations.CNAB;
 using DraroLix.Solutions.Primitives.Enumerations.Extrato;
 using Newtonsoft.Json;
 using System;
-using System.Extensions;
 using System.Text.Json.Serialization;
 
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
@@ -127,9 +126,9 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
             // categories for different banks.
             CategoriaDoLancamento = parts[3].ToCategoriaDoLancamentoDraroLix(banco);
 
-            CodigoHistoricoBanco = codigoHistorico.CodigoHistoricoExtrato;
+            CodigoHistoricoBanco = codigoHistorico.Codigo;
 
-            DescricaoHistoricoLancamentoBanco = codigoHistorico.DescricaoLancamento;
+            DescricaoHistoricoLancamentoBanco = codigoHistorico.DescricaoHistoricoBancario;
 
             NumeroDocumento = parts[6].Trim();
         }

@@ -1,7 +1,6 @@
 using DraroLix.Solutions.Primitives.CNAB.CNAB240.Abstractions;
 using DraroLix.Solutions.Primitives.Enumerations.CNAB;
 using System;
-using System.Extensions;
 
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
 {

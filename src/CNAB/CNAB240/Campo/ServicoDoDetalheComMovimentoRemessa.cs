@@ -2,7 +2,6 @@ using DraroLix.Solutions.Primitives.CNAB.CNAB240.Abstractions;
 using DraroLix.Solutions.Primitives.CNAB.CNAB240.Contract;
 using DraroLix.Solutions.Primitives.Enumerations.CNAB;
 using Newtonsoft.Json;
-using System.Extensions;
 
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
 {

@@ -1,8 +1,9 @@
 using DraroLix.Solutions.Primitives.CNAB.CNAB240.Abstractions;
 using DraroLix.Solutions.Primitives.Enumerations.CNAB;
-using System.Extensions;
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
 {
+    using FormaDeLancamento = DraroLix.Solutions.Primitives.Enumerations.CNAB.FormaDeLancamento;
+
     /// <summary>
     /// Batch service field with the launch form in place of the filler: operation (1), service (2),
     /// form (2) and layout (3), 8 characters.

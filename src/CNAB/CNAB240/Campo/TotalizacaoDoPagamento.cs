@@ -1,6 +1,5 @@
 using DraroLix.Solutions.Primitives.CNAB.CNAB240.Abstractions;
 using DraroLix.Solutions.Primitives.CNAB.CNAB240.Contract;
-using System.Extensions;
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
 {
     /// <summary>

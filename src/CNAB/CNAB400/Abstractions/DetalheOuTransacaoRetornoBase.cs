@@ -2,7 +2,6 @@ using DraroLix.Solutions.Primitives.CNAB.CNAB400.Contract;
 using DraroLix.Solutions.Primitives.Enumerations;
 using Newtonsoft.Json;
 using System;
-using System.Extensions;
 
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Abstractions
 {

@@ -1,7 +1,6 @@
 using DraroLix.Solutions.Primitives.Enumerations;
 using DraroLix.Solutions.Primitives.Enumerations.CNAB;
 using Newtonsoft.Json;
-using System.Extensions;
 
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Abstractions
 {

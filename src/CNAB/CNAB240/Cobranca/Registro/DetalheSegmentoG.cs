@@ -8,6 +8,8 @@ using DraroLix.Solutions.Primitives.Enumerations.CNAB;
 
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
 {
+    using CodigoDaMoeda = DraroLix.Solutions.Primitives.Enumerations.CodigoDaMoeda;
+
     /// <summary>
     /// Todos os campos CNAB240 SEGUIMENTO G conforme a documentação do FEBRAPAN
     /// </summary>

@@ -9,6 +9,8 @@ using DraroLix.Solutions.Primitives.Enumerations.CNAB;
 
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
 {
+    using CodigoDaMoeda = DraroLix.Solutions.Primitives.Enumerations.CodigoDaMoeda;
+
     public class DetalheSegmentoP : RegistroBase, CNAB.CNAB240.Contract.IRegistroDetalhe
     {
         /// <summary>

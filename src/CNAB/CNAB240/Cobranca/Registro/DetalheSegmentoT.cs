@@ -10,6 +10,8 @@ using Unimake.Utils;
 
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
 {
+    using CodigoDaMoeda = DraroLix.Solutions.Primitives.Enumerations.CodigoDaMoeda;
+
     /// <summary>
     /// Detail segment T of a return file: title, dates, values, collecting bank and occurrence
     /// reason.

@@ -79,7 +79,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
 			ControleDeCobranca = new ControleDeCobranca(campos[6]);
 			// With an unparseable or blank date, GetValueOrDefault leaves DateTime.MinValue rather
 			// than throwing.
-			DataDoCredito = campos[7].ToDate(full: true).GetValueOrDefault();
+			DataDoCredito = campos[7].ToDate(returnNullIfInvalidDate: true).GetValueOrDefault();
 		}
 
 		/// <inheritdoc />

@@ -8,6 +8,8 @@ using System;
 
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Extrato.Registro
 {
+    using IsencaoCPMF = DraroLix.Solutions.Primitives.Enumerations.CNAB.IsencaoCPMF;
+
     /// <summary>
     /// SEGMENTO Y-56 - BRADESCO
     /// Segmento que mostra o extrato de conta corrente do cliente (Detalhe).
@@ -183,7 +185,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Extrato.Registro
             TipoComplemento.ValidateMaxLength(2, nameof(TipoComplemento));
             ComplementoLancamento.ValidateMaxLength(20, nameof(ComplementoLancamento));
             // The exemption flag has to be set before the record can be written.
-            IdentificacaoIsencaoCPMF.ValidateValue(nameof(IdentificacaoIsencaoCPMF), notNull: true);
+            IdentificacaoIsencaoCPMF.ValidateValue(nameof(IdentificacaoIsencaoCPMF), throwException: true);
             DataContabil.Validate(nameof(DataContabil));
             Lancamento?.Validate();
             // A null Servico, Empresa or Lancamento adds nothing to the line, so the record is

@@ -8,6 +8,8 @@ using System.Text;
 
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Extrato.Registro
 {
+    using FormaDeLancamento = DraroLix.Solutions.Primitives.Enumerations.CNAB.FormaDeLancamento;
+
     /// <summary>
     /// SEGMENTO Y-56 - BRADESCO
     /// Header Lote do Extrato de Conta Corrente

@@ -22,6 +22,8 @@ using DraroLix.Solutions.Primitives.CNAB.CNAB240.Contract;
 /// </summary>
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Pagamento.Registro
 {
+    using CodigoDaMoeda = DraroLix.Solutions.Primitives.Enumerations.CodigoDaMoeda;
+
     /// <summary>
     /// <para>
     /// <b>Classe: </b>DetalheSegmentoA.cs.

@@ -7,6 +7,8 @@ using System.Text;
 
 namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Pagamento.Registro
 {
+    using FormaDeLancamento = DraroLix.Solutions.Primitives.Enumerations.CNAB.FormaDeLancamento;
+
     /// <summary>
     /// SEGMENTO Y-51 - BRADESCO
     /// Header de Lote de Pagamento.

@@ -12,7 +12,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Varredura.Registro
     /// <summary>
     /// Detalhe de segmento da varredura DDA
     /// </summary>
-    public class DetalheSegmentoDDA : RegistroBase, IRegistroDetalheDDA
+    public class DetalheSegmentoDDA : RegistroBase, IRegistroDetalheDDA, IRegistroDetalhe
     {
         #region Campos
 

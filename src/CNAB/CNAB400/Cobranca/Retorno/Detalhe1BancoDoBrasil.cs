@@ -76,7 +76,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Retorno
             DAC = default;
             DacAgenciaCobradora = default;
             DacNossoNumero2 = default;
-            Especie = TipoDeEspecieDoTitulo.Nulo99;
+            Especie = TipoDeEspecieDoTitulo.Diversos;
             Liquidacao = string.Empty;
             Tipo = TipoDeRegistro400.Detalhe1OuTransacao1;
             Zeros1 = default;

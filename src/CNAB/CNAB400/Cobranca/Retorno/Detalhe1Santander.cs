@@ -97,7 +97,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Retorno
             // line. For example, pi[10] covers columns 109-110 (1+2+14+4+8+8+25+8+37+1 = 108
             // columns come before it). Changing one width shifts every later index, so the
             // assignments below must be updated along with it.
-            var pi = Split(
+            var pi = Extensions.Split(
                 linha,
                 new[]
                 {
@@ -108,7 +108,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Retorno
 
             // These fields are not read from the line. They get fixed values so the record is
             // fully populated.
-            BoletoDDA = TipoDeBoletoDDA.Sim;
+            BoletoDDA = TipoDeBoletoDDA.EhBoletoDDA;
             Brancos7 = "";
             Brancos8 = "";
             Brancos9 = "";

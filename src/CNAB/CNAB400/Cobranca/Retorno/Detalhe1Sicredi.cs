@@ -15,11 +15,11 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Retorno
     public class Detalhe1Sicredi : Detalhe1
     {
         /// <summary>
-        /// Only "2" gives Sim. Any other character, including a blank, gives Nao.
+        /// Only "2" gives EhBoletoDDA. Any other character, including a blank, gives NaoEhBoletoDDA.
         /// </summary>
         private TipoDeBoletoDDA? ToBoletoDDA(string value)
         {
-            return value == "2" ? TipoDeBoletoDDA.Sim : TipoDeBoletoDDA.Nao;
+            return value == "2" ? TipoDeBoletoDDA.EhBoletoDDA : TipoDeBoletoDDA.NaoEhBoletoDDA;
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Retorno
         {
             // These widths add up to exactly 400. Index n is the n-th field, so changing a width
             // shifts every later index used below.
-            var pi = Split(
+            var pi = Extensions.Split(
                 linha,
                 new[]
                 {

@@ -654,7 +654,8 @@ public class Detalhe4 : DetalheRetornoBase
         Brancos4.ValidateMaxLength(23, nameof(Brancos4));
 
         TipoValor
-            .ValidateValue(nameof(TipoValor))
+            .ValidateValue(nameof(TipoValor));
+        TipoValor
             .ValidateMaxLength(1, nameof(TipoValor));
 
         // This builds the whole line, so it runs Montar111a394 and Montar71a82 as well. Any width

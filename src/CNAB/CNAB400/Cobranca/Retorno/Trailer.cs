@@ -108,15 +108,18 @@ public class Trailer : RegistroBase
         base.Validate();
 
         Operacao
-            .ValidateValue(nameof(Operacao))
+            .ValidateValue(nameof(Operacao));
+        Operacao
             .ValidateMaxLength(1, nameof(Operacao));
 
         Servico
-            .ValidateValue(nameof(Servico))
+            .ValidateValue(nameof(Servico));
+        Servico
             .ValidateMaxLength(2, nameof(Servico));
 
         Banco
-            .ValidateValue(nameof(Banco))
+            .ValidateValue(nameof(Banco));
+        Banco
             .ValidateMaxLength(3, nameof(Banco));
 
         Brancos1.ValidateMaxLength(10, nameof(Brancos1));

@@ -1,4 +1,3 @@
-using DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Arquivo;
 using DraroLix.Solutions.Primitives.Enumerations;
 using DraroLix.Solutions.Primitives.Enumerations.CNAB;
 
