@@ -229,9 +229,7 @@ namespace DraroLix.Solutions.Primitives.CNAB
             // as CNAB, which excludes CSV lines of the same length.
             if(!string.IsNullOrWhiteSpace(Content) && Content.Length > 0)
             {
-                // Splits on Environment.NewLine, so on Windows a file with bare LF endings is read
-                // as a single line and fails the length check.
-                var firstLine = Content.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries).FirstOrDefault();
+                var firstLine = Content.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries).FirstOrDefault();
                 if(firstLine != null)
                 {
                     if(!firstLine.Contains(';') && (firstLine.Length == 240 || firstLine.Length == 400))

@@ -15,10 +15,10 @@ namespace DraroLix.Solutions.Primitives.ThirdParties.Itau
             {
                 CodigoBanco = banco,
                 NomeBanco = banco.GetDescription(),
-                CodigoBarras = campos[12].Trim(),
+                CodigoBarras = line.Substring(17, 44).Trim(),
                 LinhaDigitavel = null,
                 NomeBeneficiario = campos[15].Trim(),
-                TipoBeneficiario = campos[14].ToEnumOrDefault<Enumerations.TipoDeInscricao>(),
+                TipoBeneficiario = campos[13].ToEnumOrDefault<Enumerations.TipoDeInscricao>(),
                 CNPJCPFBeneficiario = campos[14].Trim(),
                 AgenciaClientePagador = null,
                 ContaClientePagador = null,
@@ -61,8 +61,8 @@ namespace DraroLix.Solutions.Primitives.ThirdParties.Itau
             var campos = line.Split([3, 4, 1, 5, 1, 1, 2, 1, 15, 40, 1, 8, 15, 1, 8, 15, 1, 8, 15, 15, 40, 40]);
 
             varreduraLine.NomeSacado = campos[9].Trim();
-            varreduraLine.TipoIdentificacaoSacado = campos[8].ToEnumOrDefault<Enumerations.TipoDeInscricao>();
-            varreduraLine.IdentificacaoSacado = campos[8].Trim('0');
+            varreduraLine.TipoIdentificacaoSacado = campos[7].ToEnumOrDefault<Enumerations.TipoDeInscricao>();
+            varreduraLine.IdentificacaoSacado = campos[8].TrimStart('0');
             varreduraLine.NomeSacado = campos[9].Trim();
             varreduraLine.TipoDesconto2 = ToTipoDesconto(campos[10]);
             varreduraLine.DataDesconto2 = ToDateTime(campos[11]);
