@@ -4,6 +4,7 @@ using DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro;
 using DraroLix.Solutions.Primitives.CNAB.CNAB240.Contract;
 using DraroLix.Solutions.Primitives.CNAB.CNAB240.Extrato;
 using DraroLix.Solutions.Primitives.CNAB.CNAB240.Extrato.Registro;
+using DraroLix.Solutions.Primitives.CNAB.CNAB240.Pagamento;
 using DraroLix.Solutions.Primitives.CNAB.CNAB240.Pagamento.Registro;
 using DraroLix.Solutions.Primitives.CNAB.CNAB240.Registro;
 using DraroLix.Solutions.Primitives.CNAB.Contract;
@@ -271,9 +272,11 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240
                             retorno.Header = new HeaderDeArquivo(controle, linha);
                             break;
                         case '1':
-                            // For a lot header, Sicoob lots are read as collection lots and every
-                            // other bank as statement lots.
-                            if (controle.Banco == Enumerations.Banco.Sicoob)
+                            // The lot header's service code (columns 10-11) says what the lot is:
+                            // collection (01), statement (04) or, for any other code, payment.
+                            var servico = linha.Substring(9, 2).ToEnumOrDefault<TipoDeServico>();
+
+                            if (servico == TipoDeServico.Cobranca)
                             {
                                 var loteDeCobranca = new LoteDeTitulosEmCobranca
                                 {
@@ -287,7 +290,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240
                                 lotes[(int)controle.Lote] = loteDeCobranca;
                                 retorno.Lotes.Add(loteDeCobranca);
                             }
-                            else
+                            else if (servico == TipoDeServico.ConciliacaoBancaria)
                             {
                                 var loteDeExtrato = new LoteDeExtratoDeContaCorrente
                                 {
@@ -297,6 +300,17 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240
 
                                 lotes[(int)controle.Lote] = loteDeExtrato;
                                 retorno.Lotes.Add(loteDeExtrato);
+                            }
+                            else
+                            {
+                                var loteDePagamento = new LoteDePagamentoDeTitulos
+                                {
+                                    Header = new HeaderDeLoteDePagamento(controle, linha),
+                                    Registros = new List<IRegistroDetalhe>(),
+                                };
+
+                                lotes[(int)controle.Lote] = loteDePagamento;
+                                retorno.Lotes.Add(loteDePagamento);
                             }
                             break;
                         case '3':
@@ -387,34 +401,22 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240
                             }
                             break;
                         case '5':
-                            // A lot trailer builds a new lot and replaces the entry for that
-                            // number. The lot's details stay under the lot made from its header,
-                            // and the trailer goes on the new lot, which Lotes also receives.
-                            if (controle.Banco == Enumerations.Banco.Sicoob)
+                            // A lot trailer goes on the lot its number names, read with the
+                            // trailer layout of that lot's kind. A trailer whose lot number has no
+                            // lot header above it throws KeyNotFoundException.
+                            var lote = lotes[(int)controle.Lote];
+
+                            if (lote is LoteDeTitulosEmCobranca)
                             {
-                                var loteDeCobranca = new LoteDeTitulosEmCobranca
-                                {
-                                    Header = new HeaderDeLoteDeTitulosEmCobranca(controle, linha),
-                                    Registros = new List<IRegistroDetalhe>(),
-                                };
-
-                                lotes[(int)controle.Lote] = loteDeCobranca;
-                                retorno.Lotes.Add(loteDeCobranca);
-
-                                lotes[(int)controle.Lote].Trailer = new TrailerDeLoteDeTitulosEmCobranca(controle, linha);
+                                lote.Trailer = new TrailerDeLoteDeTitulosEmCobranca(controle, linha);
+                            }
+                            else if (lote is LoteDeExtratoDeContaCorrente)
+                            {
+                                lote.Trailer = new TrailerDeLoteDeExtratoDeContaCorrente(controle, linha);
                             }
                             else
                             {
-                                var loteDeExtrato = new LoteDeExtratoDeContaCorrente
-                                {
-                                    Header = new HeaderDeLoteDeExtratoDeContaCorrente(controle, linha),
-                                    Registros = new List<IRegistroDetalhe>(),
-                                };
-
-                                lotes[(int)controle.Lote] = loteDeExtrato;
-                                retorno.Lotes.Add(loteDeExtrato);
-
-                                lotes[(int)controle.Lote].Trailer = new TrailerDeLoteDeExtratoDeContaCorrente(controle, linha);
+                                lote.Trailer = new TrailerDeLoteDePagamento(controle, linha);
                             }
                             break;
                         case '9':

@@ -42,10 +42,9 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
             Controle.Banco = campos[0].ToEnum<Banco>();
             Controle.Lote = campos[1].ToShort();
             Controle.Registro = TipoDeRegistro240.RegistrosDeDetalhe;
-            Controle.Lote = campos[3].ToShort();
+            Servico.NumeroDoRegistro = campos[3].ToInt();
             Brancos = campos[5].Trim();
             Movimento = campos[6].ToEnum<CodigoDeMovimentoRetorno>();
-            Controle.Banco = campos[7].ToEnum<Banco>();
             CodigoDaMoedaCodigoDeBarras = campos[8].ToEnum<CodigoDaMoeda>();
             DigitoVerificadorCodigoBarras = campos[9].Trim();
             FatorDeVencimento = campos[10].Trim();
@@ -77,9 +76,8 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
             CodigoParaProtesto = campos[31].ToEnum<CodigoParaProtesto>();
             NumeroDiasParaProtesto = campos[32].ToInt();
             DataLimitePagamento = campos[33].ToDate(false);
-            // The last column may be blank or hold an unknown code, so CodigoJurosDeMora can end
-            // up null.
-            CodigoJurosDeMora = campos[34].ToEnumOrNull<CodigoDoJurosDeMora>();
+            // The last column may be blank, so CodigoJurosDeMora can end up null.
+            CodigoJurosDeMora = campos[34].ToEnumOrNull<CodigoDoJurosDeMora?>();
         }
 
         public ICampoServico Servico { get; }

@@ -38,7 +38,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
             Controle.Banco = campos[0].ToEnum<Banco>();
             Controle.Lote = campos[1].ToShort();
             Controle.Registro = TipoDeRegistro240.RegistrosDeDetalhe;
-            Controle.Lote = campos[3].ToShort();
+            Servico.NumeroDoRegistro = campos[3].ToInt();
             Brancos = campos[5].Trim();
             CodigoDoMovimento = campos[6].ToEnum<CodigoDeMovimentoRetorno>();
             TipoInscricaoSacador = campos[7].ToEnum<TipoDeInscricao>();

@@ -56,17 +56,13 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
         }
 
         /// <summary>
-        /// Parses a segment P line. Sicoob lines use a width list with one more 20-column field
-        /// after the account, which brings the total to 240 columns. The first 8 columns hold the
-        /// control part that goes to the base.
+        /// Parses a segment P line. Every bank uses the same widths, with the 20-column NossoNumero
+        /// after the account, for a total of 240 columns. The first 8 columns hold the control
+        /// part that goes to the base.
         /// </summary>
         public DetalheSegmentoP(Controle controle, string linha) : base(controle)
         {
-            string[] campos;
-            if(controle.Banco == Banco.Sicoob)
-                campos = linha.Split(8, 9, 20, 20, 5, 15, 8, 15, 5, 1, 2, 1, 8, 24, 24, 15, 15, 25, 1, 2, 1, 3, 2, 10, 1);
-            else
-                campos = linha.Split(8, 9, 20, 5, 15, 8, 15, 5, 1, 2, 1, 8, 24, 24, 15, 15, 25, 1, 2, 1, 3, 2, 10, 1);
+            var campos = linha.Split(8, 9, 20, 20, 5, 15, 8, 15, 5, 1, 2, 1, 8, 24, 24, 15, 15, 25, 1, 2, 1, 3, 2, 10, 1);
 
             Servico = new ServicoDoDetalheComMovimentoRemessa(campos[1]);
             ContaCorrente = new ContaCorrente(campos[2]);

@@ -31,13 +31,13 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
 			Servico = new ServicoDoDetalheComMovimentoRemessa { Segmento = 'Y' };
 
 			// Only the first 13 columns are split here: bank (3), batch (4), record type (1) and a
-			// 5-column group; the rest of the segment is not read.
+			// 5-column record number; the rest of the segment is not read.
 			var campos = linha.Split(3, 4, 1, 5);
 
 			Controle.Banco = campos[0].ToEnum<Banco>();
 			Controle.Lote = campos[1].ToShort();
 			Controle.Registro = TipoDeRegistro240.RegistrosDeDetalhe;
-			Controle.Lote = campos[3].ToShort();
+			Servico.NumeroDoRegistro = campos[3].ToInt();
 		}
 	}
 }

@@ -517,7 +517,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Pagamento.Registro
         public DetalheSegmentoB(Controle controle, string linha)
             : base(controle)
         {
-            var separa = linha.Split(8, 6, 3, 110, 73, 15, 3, 2, 10);
+            var separa = linha.Split(8, 6, 3, 110, 83, 15, 3, 2, 10);
             // Here the service is read as a single 6-character slice, unlike segment A, which
             // joins two pieces.
             Servico = new ServicoDoDetalheRemessa(separa[1]);
@@ -548,7 +548,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Pagamento.Registro
             stringBuilder.Append(base.GetLine());
             stringBuilder.Append(Servico);
             stringBuilder.Append(Brancos.Format(3));
-            // Payee and payment write themselves and must fill 110 and 73 characters to stay
+            // Payee and payment write themselves and must fill 110 and 83 characters to stay
             // aligned with the reader.
             stringBuilder.Append(Favorecido);
             stringBuilder.Append(Pagamento);
@@ -627,13 +627,13 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Pagamento.Registro
         }
 
         /// <summary>
-        /// Reads a segment C line: control, service, 3 blanks, 65 complementary data, 20 account,
-        /// 13 INSS value, then 113 blanks.
+        /// Reads a segment C line: control, service, 3 blanks, 75 complementary data, 20 account,
+        /// 15 INSS value, then 113 blanks.
         /// </summary>
         public DetalheSegmentoC(Controle controle, string linha)
             : base(controle)
         {
-            var separa = linha.Split(8, 6, 3, 65, 20, 13, 113);
+            var separa = linha.Split(8, 6, 3, 75, 20, 15, 113);
             Servico = new ServicoDoDetalheRemessa(separa[1]);
             Brancos1 = separa[2];
             DadosComplementaresSubstitutaPagamento = new DadosComplementaresSubstitutaPagamento(separa[3]);
@@ -737,7 +737,8 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Pagamento.Registro
             : base(controle)
         {
             var separa = linha.Split(8, 9, 185, 20, 2, 6, 10);
-            // Starts at index 2, because index 1 is the 9-character service slice.
+            // Index 1 is the 9-character service slice: sequence, segment and movement.
+            Servico = new ServicoDoDetalheComMovimentoRetorno(separa[1]);
             Beneficiario = new Beneficiario(separa[2]);
             NossoNumero = separa[3];
             CodigoDeMoeda = separa[4].ToEnumOrDefault<CodigoDaMoeda>();

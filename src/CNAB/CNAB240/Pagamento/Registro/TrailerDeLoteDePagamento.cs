@@ -61,9 +61,9 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Pagamento.Registro
         /// </summary>
         public TrailerDeLoteDePagamento(Campo.Controle controle, string linha) : base(controle)
         {
-            // The widths add up to 240: 8 control, 9 blanks, 35 totals, 6 debit notice number, 165
+            // The widths add up to 240: 8 control, 9 blanks, 42 totals, 6 debit notice number, 165
             // blanks and 10 occurrence codes.
-            var campos = linha.Split(8, 9, 35, 6, 165, 10);
+            var campos = linha.Split(8, 9, 42, 6, 165, 10);
 
             Brancos1 = campos[1];
             TotalizacaoDoPagamento = new TotalizacaoDoPagamento(campos[2]);
