@@ -37,8 +37,8 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400
                 if (l.Trim(new[] { '\r' }).Length != 400)
                     continue;
 
-                // Record types other than 0, 1, 2 and 9 are ignored; a second header or trailer
-                // replaces the earlier one.
+                // Record types other than 0, 1, 2, 4, 5 and 9 are ignored; a second header or
+                // trailer replaces the earlier one.
                 switch (l[0])
                 {
                     case '0':
@@ -51,6 +51,14 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400
                     case '2':
                         EnsureRegistros();
                         arquivo.Registros.Add(new Detalhe2ComplementoMulta(l));
+                        break;
+                    case '4':
+                        EnsureRegistros();
+                        arquivo.Registros.Add(new Detalhe4(l));
+                        break;
+                    case '5':
+                        EnsureRegistros();
+                        arquivo.Registros.Add(new Detalhe5CobrancaEmailOuDadosSacadorAvalista(l));
                         break;
                     case '9':
                         arquivo.Trailer = new Trailer(l);

@@ -14,10 +14,10 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Remessa
     public class Detalhe5CobrancaEmailOuDadosSacadorAvalista : RegistroBase
     {
         /// <summary>
-        /// The type defaults to Detalhe2ComplementoMulta. The type column written by the base class
-        /// comes from this value unless a caller sets it.
+        /// The type defaults to Detalhe5CobrancaEmailOuDadosSacadorAvalista, so the base class writes
+        /// '5' in the type column unless a caller sets it.
         /// </summary>
-        public override TipoDeRegistro400 Tipo { get; set; } = TipoDeRegistro400.Detalhe2ComplementoMulta;
+        public override TipoDeRegistro400 Tipo { get; set; } = TipoDeRegistro400.Detalhe5CobrancaEmailOuDadosSacadorAvalista;
 
         public string EmailPagador { get; set; }
 

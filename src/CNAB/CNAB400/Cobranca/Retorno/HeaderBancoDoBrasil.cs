@@ -25,13 +25,13 @@ public class HeaderBancoDoBrasil : Header
         LiteralOperacao = partes[2];
         CodigoDeServico = partes[3].ToInt();
         LiteralServico = partes[4];
-        CodigoAgenciaBeneficiario = partes[6].ToInt();
+        CodigoAgenciaBeneficiario = Agencia = partes[6].ToShort();
         Conta = partes[8].ToInt();
         ContaCobranca = partes[9].ToLong();
         NomeDaEmpresa = partes[11];
         Banco = Banco.BancoDoBrasil;
         NomeDoBanco = "Banco do Brasil";
-        DataGeracaoArquivo = partes[13].ToDate().GetValueOrDefault();
+        DataGeracaoArquivo = Geracao = partes[13].ToDate().GetValueOrDefault();
         // These header fields are set to empty or zero for this bank instead of being read from
         // the line.
         Reservado1 = ""; //BBrasil not informs a ""

@@ -25,13 +25,13 @@ public class HeaderSantander : Header
         LiteralOperacao = partes[2];
         CodigoDeServico = partes[3].ToInt();
         LiteralServico = partes[4];
-        CodigoAgenciaBeneficiario = partes[5].ToInt();
+        CodigoAgenciaBeneficiario = Agencia = partes[5].ToShort();
         Conta = partes[6].ToInt();
         ContaCobranca = partes[7].ToLong();
         NomeDaEmpresa = partes[8];
         Banco = Banco.Santander;
         NomeDoBanco = partes[10];
-        DataGeracaoArquivo = partes[11].ToDate().GetValueOrDefault();
+        DataGeracaoArquivo = Geracao = partes[11].ToDate().GetValueOrDefault();
         Reservado1 = partes[12];
         CodigoDoBeneficiario = partes[13].ToLong();
         Reservado2 = partes[14];

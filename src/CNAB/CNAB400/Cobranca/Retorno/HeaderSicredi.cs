@@ -41,12 +41,15 @@ public class HeaderSicredi : Header
         CodigoDeServico = partes[3].ToInt();
         LiteralServico = partes[4].Trim();//sicredi extra one space
         CodigoAgenciaBeneficiario = partes[5].ToInt(); 
+        // Agencia is a short, so a 5-digit code above 32767 wraps there; CodigoAgenciaBeneficiario
+        // keeps the whole value.
+        Agencia = (short)CodigoAgenciaBeneficiario;
         // This fills InscricaoBeneficiario, a property that is declared on Header.
         InscricaoBeneficiario = partes[6].Trim();
         Reservado1 = partes[7].Trim();
         Banco = Banco.Sicredi;
         NomeDoBanco = partes[9].Trim();
-        DataGeracaoArquivo = partes[10].ToDate().GetValueOrDefault();
+        DataGeracaoArquivo = Geracao = partes[10].ToDate().GetValueOrDefault();
         Reservado2 = partes[11].Trim();
         NumeroSequencialDoRegistroNoArquivo = partes[15].ToInt();
     }
