@@ -22,18 +22,19 @@ public class Cnab400Tests
     static string Arquivo(params string[] linhas) => string.Join("\r\n", linhas);
 
     // Two titles per file: 123 paid (06) at 103.00 with 3.00 interest, 124 due date changed (14).
-    static readonly (string nn, string venc, string valor, string oc, string pago, string juros)[] Titulos =
+    // The Itaú layout carries the principal (100.00) where the others carry the amount paid.
+    static readonly (string nn, string venc, string valor, string oc, string pago, string juros, string principal)[] Titulos =
     {
-        ("123", "100224", "0000000010000", "06", "0000000010300", "0000000000300"),
-        ("124", "200224", "0000000025050", "14", "0000000000000", "0000000000000"),
+        ("123", "100224", "0000000010000", "06", "0000000010300", "0000000000300", "0000000010000"),
+        ("124", "200224", "0000000025050", "14", "0000000000000", "0000000000000", "0000000000000"),
     };
 
     public static TheoryData<string, Type, Type, Type, short> Retornos => new()
     {
-        // Itaú layout (generic classes): column 254 holds the principal, interest is added to it.
+        // Itaú layout (generic classes).
         { Arquivo(new[] { L('0', (2, "2RETORNO01COBRANCA"), (27, "12340056789"), (77, "341BANCO ITAU SA"), (95, "310124"), (395, "000001")) }
             .Concat(Titulos.Select((t, i) => L('1', (2, "02"), (18, "123400567890"), (63, t.nn.PadLeft(8, '0')), (83, "109"), (86, t.nn.PadLeft(8, '0')), (108, "I"), (109, t.oc),
-                (127, t.nn.PadLeft(8, '0')), (147, t.venc), (153, t.valor), (166, "341"), (174, "01"), (254, t.pago == "0000000000000" ? t.pago : "0000000010000"), (267, t.juros), (395, $"00000{i + 2}"))))
+                (127, t.nn.PadLeft(8, '0')), (147, t.venc), (153, t.valor), (166, "341"), (174, "01"), (254, t.principal), (267, t.juros), (395, $"00000{i + 2}"))))
             .Append(L('9', (2, "201341"), (18, "00000002"), (395, "000004"))).ToArray()),
           typeof(Retorno.Header), typeof(Retorno.Detalhe1), typeof(Retorno.Trailer), 1234 },
         // Banco do Brasil: detail type '7', nosso número in 64-80, amount received in 254-266.
