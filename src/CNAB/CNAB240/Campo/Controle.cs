@@ -36,7 +36,8 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
 
         public void Initialize(Banco? banco)
         {
-            if (!Enum.IsDefined(typeof(Banco), Banco) && banco.HasValue)
+            // Banco.Desconhecido (the default 0) counts as not set, so the file's bank reaches it.
+            if ((Banco == Banco.Desconhecido || !Enum.IsDefined(typeof(Banco), Banco)) && banco.HasValue)
                 Banco = banco.Value;
         }
 

@@ -44,8 +44,8 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
         public override string GetLinePart()
         {
             // Writing back assumes CEP is in the "NNNNN-NNN" form, taking indexes 0-4 and 6-8. A
-            // shorter CEP makes Substring throw, and a null CEP just drops both parts.
-            return $"{Logradouro?.Format(30, ' ')}{NumeroLocal.Format(5)}{Complemento?.Format(15, ' ')}{Cidade?.Format(20, ' ')}{CEP?.Substring(0, 5).Format(5, ' ')}{CEP?.Substring(6, 3).Format(3, ' ')}{UF?.Format(2, ' ')}";
+            // shorter CEP makes Substring throw; a null CEP, like any null text field, is padded.
+            return $"{Logradouro.Format(30, ' ')}{NumeroLocal.Format(5)}{Complemento.Format(15, ' ')}{Cidade.Format(20, ' ')}{(CEP?.Substring(0, 5)).Format(5, ' ')}{(CEP?.Substring(6, 3)).Format(3, ' ')}{UF.Format(2, ' ')}";
         }
 
         public override void Validate()

@@ -64,9 +64,9 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
 
         public override string GetLinePart()
         {
-            // Unlike EnderecoEmpresa, there is no ?. here, so a null text field or CEP fails while
-            // the line is being built. Banco and Aviso are never written to the line.
-            return $"{Inscricao?.ToString()}{Logradouro.Format(30, ' ')}{NumeroLocal.Format(5)}{Complemento.Format(15, ' ')}{Bairro.Format(15, ' ')}{Cidade.Format(20, ' ')}{CEP.Substring(0, 5).Format(5, ' ')}{CEP.Substring(6, 3).Format(3, ' ')}{UF.Format(2, ' ')}";
+            // A null text field or CEP is padded like any other field. Banco and Aviso are never
+            // written to the line.
+            return $"{Inscricao?.ToString()}{Logradouro.Format(30, ' ')}{NumeroLocal.Format(5)}{Complemento.Format(15, ' ')}{Bairro.Format(15, ' ')}{Cidade.Format(20, ' ')}{(CEP?.Substring(0, 5)).Format(5, ' ')}{(CEP?.Substring(6, 3)).Format(3, ' ')}{UF.Format(2, ' ')}";
         }
 
         public override void Validate()

@@ -145,11 +145,24 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Registro
             sb.Append(NomeDoBanco.Format(30));
             sb.Append(Van.Format(10));
             sb.Append(Arquivo);
-            sb.Append(ReservadoBanco.Format(19));
+            // Sicoob's file section is one column shorter, so its bank-reserved area is 20 wide.
+            sb.Append(ReservadoBanco.Format(Controle.Banco == Banco.Sicoob ? 20 : 19));
             sb.Append(ReservadoEmpresa.Format(20));
             sb.Append(ObservacoesBancarias.Format(29));
 
             return sb.ToString();
+        }
+
+        /// <summary>
+        /// Passes the bank to the control part and from it to the file section, whose NSA width
+        /// depends on it.
+        /// </summary>
+        public override void Initialize(Banco? banco)
+        {
+            base.Initialize(banco);
+
+            if (Arquivo != null && Controle != null)
+                Arquivo.Banco = Controle.Banco;
         }
 
         /// <summary>
@@ -175,7 +188,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Registro
             if (Controle.Banco == Banco.Sicoob)
                 ReservadoBanco.ValidateMaxLength(20, nameof(ReservadoBanco));
             else
-                ReservadoBanco.ValidateMaxLength(20, nameof(ReservadoBanco));
+                ReservadoBanco.ValidateMaxLength(19, nameof(ReservadoBanco));
 
             ReservadoEmpresa.ValidateMaxLength(20, nameof(ReservadoEmpresa));
             ObservacoesBancarias.ValidateMaxLength(29, nameof(ObservacoesBancarias));

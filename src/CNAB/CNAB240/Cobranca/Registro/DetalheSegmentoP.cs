@@ -230,7 +230,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
         /// are written with ToString, and a null one adds nothing, which would make the line
         /// shorter than 240 columns. Validate catches that case.
         /// </summary>
-        public override string GetLine() => $"{base.GetLine()}{Servico?.ToString()}{ContaCorrente?.ToString()}{NossoNumero.Format(20)}{CaracteristicaCobranca?.ToString()}{NumDoDocumento.Format(15)}{Vencimento.FormatDate8()}{ValorDoTitulo.Format(13, 2)}{AgCobradora.Format(5)}{DigitoVerificador.Format()}{EspecieDeTitulo.Format(2)}{Aceite.Format()}{DataEmissaoDoTitulo.FormatDate8()}{Juros?.ToString()}{Desc1?.ToString()}{ValorDoIOF.Format(13, 2)}{ValorDoAbatimento.Format(13, 2)}{UsoEmpresaCedente.Format(25)}{CodigoParaProtesto.Format(1)}{PrazoParaProtesto.Format(2)}{CodigoParaBaixaOuDevolucao.Format(1)}{PrazoParaBaixaOuDevolucao.Format(3)}{CodigoDaMoeda.Format(2)}{NumeroDoContrato.Format(10)}{UsoLivreBancoOuEmpresa.Format()}";
+        public override string GetLine() => $"{base.GetLine()}{Servico?.ToString()}{ContaCorrente?.ToString()}{NossoNumero.Format(20)}{CaracteristicaCobranca?.ToString()}{NumDoDocumento.Format(15)}{Vencimento.FormatDate8()}{ValorDoTitulo.Format(13, 2)}{AgCobradora.Format(5)}{DigitoVerificador.Format(1)}{EspecieDeTitulo.Format(2)}{Aceite.Format()}{DataEmissaoDoTitulo.FormatDate8()}{Juros?.ToString()}{Desc1?.ToString()}{ValorDoIOF.Format(13, 2)}{ValorDoAbatimento.Format(13, 2)}{UsoEmpresaCedente.Format(25)}{CodigoParaProtesto.Format(1)}{PrazoParaProtesto.Format(2)}{CodigoParaBaixaOuDevolucao.Format(1)}{PrazoParaBaixaOuDevolucao.Format(3)}{CodigoDaMoeda.Format(2)}{NumeroDoContrato.Format(10)}{UsoLivreBancoOuEmpresa.Format()}";
 
         /// <summary>
         /// Checks each field against its column width and, as the last step, checks that the built
@@ -250,7 +250,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
             Vencimento.Validate(nameof(Vencimento));
             ValorDoTitulo.ValidateMaxLength(13, 2, nameof(ValorDoTitulo));
             AgCobradora.ValidateMaxLength(5, nameof(AgCobradora));
-            DigitoVerificador.ValidateValue(nameof(DigitoVerificador));
+            DigitoVerificador.ValidateMaxLength(1, nameof(DigitoVerificador));
             EspecieDeTitulo.ValidateMaxLength(2, nameof(EspecieDeTitulo));
             Aceite.ValidateValue(nameof(Aceite));
             DataEmissaoDoTitulo.Validate(nameof(DataEmissaoDoTitulo));

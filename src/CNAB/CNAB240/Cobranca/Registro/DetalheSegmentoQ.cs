@@ -142,7 +142,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
 
             NossoNumeroNoBancoCorrepondente.ValidateMaxLength(20, nameof(NossoNumeroNoBancoCorrepondente));
 
-            AcessoAoBoleto.ValidateMaxLength(20, nameof(AcessoAoBoleto));
+            AcessoAoBoleto.ValidateMaxLength(1, nameof(AcessoAoBoleto));
 
             InstrucaoDeCobranca?.Validate();
 

@@ -315,9 +315,9 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Pagamento.Registro
             // An empty or invalid date becomes DateTime's default value rather than an error.
             DataPagamento = separa[14].ToDate().GetValueOrDefault();
             TipoMoeda = separa[15];
-            // Monetary slices carry two implied decimals, for example "000000000012345" is read as
-            // 123.45.
-            QuantidadeMoeda = separa[16].ToDecimal(2);
+            // The currency quantity carries five implied decimals (10 + 5); the monetary slices
+            // carry two, for example "000000000012345" is read as 123.45.
+            QuantidadeMoeda = separa[16].ToDecimal(5);
             ValorPagamento = separa[17].ToDecimal(2);
             NossoNumero = separa[18];
             DataEfetivacaoPagamento = separa[19].ToDate().GetValueOrDefault();
@@ -400,7 +400,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Pagamento.Registro
             SeuNumero.ValidateMaxLength(20, nameof(SeuNumero));
             DataPagamento.Validate(nameof(DataPagamento));
             TipoMoeda.ValidateMaxLength(3, nameof(TipoMoeda));
-            QuantidadeMoeda.ValidateMaxLength(13, 2, nameof(QuantidadeMoeda));
+            QuantidadeMoeda.ValidateMaxLength(10, 5, nameof(QuantidadeMoeda));
             ValorPagamento.ValidateMaxLength(13, 2, nameof(ValorPagamento));
             NossoNumero.ValidateMaxLength(20, nameof(NossoNumero));
             DataEfetivacaoPagamento.Validate(nameof(DataEfetivacaoPagamento));
