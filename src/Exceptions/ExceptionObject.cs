@@ -150,8 +150,8 @@ public struct ExceptionObject
     /// <returns>Instância preenchida com os dados da exceção.</returns>
     public static ExceptionObject FromJson(string json)
     {
-        // Any failure here, including a blank input or a missing "status", "title" or "traceId"
-        // field, leads to the fallback object below and never to an exception.
+        // Any failure here, including a blank input or a body that is not JSON, leads to the
+        // fallback object below and never to an exception. Every RFC 7807 member is optional.
         try
         {
             if (string.IsNullOrWhiteSpace(json))
@@ -161,14 +161,14 @@ public struct ExceptionObject
 
             var jsonObject = JsonConvert.DeserializeObject<JObject>(json);
 
-            // A status that is not a number leaves Status at 0.
-            long.TryParse(jsonObject["status"].ToString(), out var status);
+            // A status that is missing or not a number leaves Status at 0.
+            long.TryParse(jsonObject["status"]?.ToString(), out var status);
 
             return new ExceptionObject
             {
                 Status = status,
-                Title = jsonObject["title"].ToString(),
-                TraceId = jsonObject["traceId"].ToString(),
+                Title = jsonObject["title"]?.ToString(),
+                TraceId = jsonObject["traceId"]?.ToString(),
                 Type = jsonObject["type"]?.ToString() ?? "Exception",
                 Errors = ConvertToErrors(jsonObject)
             };

@@ -68,9 +68,9 @@ namespace DraroLix.Solutions.Primitives.Abstractions.Formatter
         /// <returns>Moved messages inside maxCharsPerLine</returns>
         protected string[] WordWrap(IEnumerable<string> lines, int maxCharsPerLine)
         {
-            // Lines are joined with no separator, so the last word of one line and the first word
-            // of the next merge unless a space sits between them.
-            string str = lines.Join("");
+            // Lines are joined with a space, so the last word of one line and the first word of
+            // the next stay apart.
+            string str = lines.Join(" ");
             List<string> wrappedLines = [];
             string[] words = str.Split([' '], System.StringSplitOptions.RemoveEmptyEntries);
             StringBuilder currentLine = new();
@@ -85,9 +85,10 @@ namespace DraroLix.Solutions.Primitives.Abstractions.Formatter
             foreach (var word in words)
             {
                 // The extra 1 reserves room for the separating space. With a maximum of 10,
-                // "hello" plus "world" needs 5 + 5 + 1 = 11, so "world" starts a new line. A
-                // single word longer than the maximum is never split.
-                if (currentLine.Length + word.Length + 1 > maxCharsPerLine)
+                // "hello" plus "world" needs 5 + 5 + 1 = 11, so "world" starts a new line. An
+                // empty line is never flushed, so a first word of the maximum length stays on the
+                // first line. A single word longer than the maximum is never split.
+                if (currentLine.Length > 0 && currentLine.Length + word.Length + 1 > maxCharsPerLine)
                 {
                     // TrimEnd drops trailing whitespace before the line is stored.
                     wrappedLines.Add(currentLine.ToString().TrimEnd());
