@@ -811,18 +811,18 @@ namespace System
 		}
 
 		/// <summary>
-		/// Verifica se o texto passado no valor é maior que o tamanho passado e lança uma <see cref="InvalidOperationException"/> caso não satisfaça.
+		/// Verifica se o texto passado no valor é maior que o tamanho passado e lança uma <see cref="EBS.MaximumLengthExceededException"/> caso não satisfaça.
 		/// </summary>
 		/// <param name="text">Texto a ser analisado.</param>
 		/// <param name="size">O tamanho máximo que o texto pode ter.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="InvalidOperationException"><paramref name="text"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="text"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this string text, int size, string propertyName)
 		{
 			// Null passes, since the lifted comparison is false.
 			if (text?.Length > size)
 			{
-				throw new InvalidOperationException($"{propertyName} pode ter no máximo {size} caracteres.");
+				throw new EBS.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -833,7 +833,7 @@ namespace System
 		/// <param name="wholeNumberSize">O tamanho da parte inteira.</param>
 		/// <param name="decimalNumberSize">O tamanho da parte decimal.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="InvalidOperationException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this float number, int wholeNumberSize, int decimalNumberSize, string propertyName)
 		{
 			int size = wholeNumberSize + decimalNumberSize;
@@ -842,7 +842,7 @@ namespace System
 			// string and fail here; extra decimals are cut and never fail.
 			if (number.Format(wholeNumberSize, decimalNumberSize)?.Length > size)
 			{
-				throw new InvalidOperationException($"{propertyName} pode ter no máximo {size} caracteres.");
+				throw new EBS.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -853,14 +853,14 @@ namespace System
 		/// <param name="wholeNumberSize">O tamanho da parte inteira.</param>
 		/// <param name="decimalNumberSize">O tamanho da parte decimal.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="InvalidOperationException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this double number, int wholeNumberSize, int decimalNumberSize, string propertyName)
 		{
 			int size = wholeNumberSize + decimalNumberSize;
 
 			if (number.Format(wholeNumberSize, decimalNumberSize)?.Length > size)
 			{
-				throw new InvalidOperationException($"{propertyName} pode ter no máximo {size} caracteres.");
+				throw new EBS.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -871,7 +871,7 @@ namespace System
 		/// <param name="wholeNumberSize">O tamanho da parte inteira.</param>
 		/// <param name="decimalNumberSize">O tamanho da parte decimal.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="InvalidOperationException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this double? number, int wholeNumberSize, int decimalNumberSize, string propertyName)
 		{
 			int size = wholeNumberSize + decimalNumberSize;
@@ -879,7 +879,7 @@ namespace System
 			// A null value formats to exactly size zeros and so always passes.
 			if (number.Format(wholeNumberSize, decimalNumberSize)?.Length > size)
 			{
-				throw new InvalidOperationException($"{propertyName} pode ter no máximo {size} caracteres.");
+				throw new EBS.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -890,14 +890,14 @@ namespace System
 		/// <param name="wholeNumberSize">O tamanho da parte inteira.</param>
 		/// <param name="decimalNumberSize">O tamanho da parte decimal.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="InvalidOperationException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this decimal number, int wholeNumberSize, int decimalNumberSize, string propertyName)
 		{
 			int size = wholeNumberSize + decimalNumberSize;
 
 			if (number.Format(wholeNumberSize, decimalNumberSize)?.Length > size)
 			{
-				throw new InvalidOperationException($"{propertyName} pode ter no máximo {size} caracteres.");
+				throw new EBS.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -907,12 +907,12 @@ namespace System
 		/// <param name="number">O número a se examinado.</param>
 		/// <param name="size">O tamanho que a propriedade deve ter.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="InvalidOperationException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this byte number, int size, string propertyName)
 		{
 			if (number.ToString().Length > size)
 			{
-				throw new InvalidOperationException($"{propertyName} pode ter no máximo {size} caracteres.");
+				throw new EBS.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -922,12 +922,12 @@ namespace System
 		/// <param name="number">O número a se examinado.</param>
 		/// <param name="size">O tamanho que a propriedade deve ter.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="InvalidOperationException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this short number, int size, string propertyName)
 		{
 			if (number.ToString().Length > size)
 			{
-				throw new InvalidOperationException($"{propertyName} pode ter no máximo {size} caracteres.");
+				throw new EBS.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -937,12 +937,12 @@ namespace System
 		/// <param name="number">O número a se examinado.</param>
 		/// <param name="size">O tamanho que a propriedade deve ter.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="InvalidOperationException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this int number, int size, string propertyName)
 		{
 			if (number.ToString().Length > size)
 			{
-				throw new InvalidOperationException($"{propertyName} pode ter no máximo {size} caracteres.");
+				throw new EBS.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -952,12 +952,12 @@ namespace System
 		/// <param name="number">O número a se examinado.</param>
 		/// <param name="size">O tamanho que a propriedade deve ter.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="InvalidOperationException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this long number, int size, string propertyName)
 		{
 			if (number.ToString().Length > size)
 			{
-				throw new InvalidOperationException($"{propertyName} pode ter no máximo {size} caracteres.");
+				throw new EBS.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -974,7 +974,7 @@ namespace System
 
 			if (value.ToString().Length > size)
 			{
-				throw new InvalidOperationException($"{propertyName} pode ter no máximo {size} caracteres.");
+				throw new EBS.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 

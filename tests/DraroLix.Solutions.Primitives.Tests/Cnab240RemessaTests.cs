@@ -8,6 +8,7 @@ using DraroLix.Solutions.Primitives.CNAB.CNAB240.Registro;
 using DraroLix.Solutions.Primitives.Enumerations;
 using DraroLix.Solutions.Primitives.Enumerations.Billet;
 using DraroLix.Solutions.Primitives.Enumerations.CNAB;
+using DraroLix.Solutions.Primitives.Exceptions;
 using Unimake.Validators.Exceptions;
 using Xunit;
 using Moeda = DraroLix.Solutions.Primitives.Enumerations.CodigoDaMoeda;
@@ -192,8 +193,8 @@ public class Cnab240RemessaTests
             case "Logradouro": ((DetalheSegmentoB)registros[1]).Favorecido.Logradouro = new string('X', 31); break;
         }
 
-        var erro = Assert.Throws<InvalidOperationException>(arquivo.Process);
-        Assert.StartsWith(campo, erro.Message);
+        var erro = Assert.Throws<MaximumLengthExceededException>(arquivo.Process);
+        Assert.StartsWith(campo, erro.FieldName);
     }
 
     [Fact]
