@@ -1,4 +1,5 @@
 using DraroLix.Solutions.Primitives.Abstractions.PIX.Request;
+using DraroLix.Solutions.Primitives.Abstractions.Request;
 using DraroLix.Solutions.Primitives.PIX.Models;
 using DraroLix.Solutions.Primitives.PIX.Models.Cobranca;
 using DraroLix.Solutions.Primitives.PIX.Request;
@@ -28,7 +29,7 @@ namespace DraroLix.Solutions.Primitives.Json.ContractResolver
             $"{typeof(PIXCobrancaCreateRequest).Name}.{nameof(PIXCobrancaCreateRequest.TxIdPresent)}",
             $"{typeof(PIXQrCodeRequestBase).Name}.{nameof(PIXQrCodeRequestBase.QRCodeConfig)}",
             $"{typeof(PIXQrCodeRequestBase).Name}.{nameof(PIXQrCodeRequestBase.GerarQRCode)}",
-            $"{typeof(PIXRequest).Name}.{nameof(PIXRequest.Testing)}",
+            $"{typeof(RequestBase).Name}.{nameof(RequestBase.Testing)}",
             $"{typeof(PIXRequest).Name}.{nameof(PIXRequest.Beneficiario)}",
         };
 

@@ -5,6 +5,7 @@ namespace DraroLix.Solutions.Primitives.PIX.Models.Cobranca
     /// <summary>
     /// Valores da cobrança. Lido e escrito pelo <see cref="Json.Converters.PIXCobDecimalConverter"/>
     /// </summary>
+    [JsonConverter(typeof(Json.Converters.PIXCobDecimalConverter))]
     public struct Valor
     {
         public Valor(decimal original) : this() => Original = original;

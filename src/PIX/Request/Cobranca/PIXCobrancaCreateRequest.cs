@@ -43,7 +43,7 @@ namespace DraroLix.Solutions.Primitives.PIX.Request.Cobranca
                 {
                     modalidade = "1",
                     descontoDataFixa = Valor.Desconto.DescontoDataFixa
-                        .Select(s => new { data = $"{s.Data:yyyy-MM-dd}", s.ValorPercentual })
+                        .Select(s => new { data = $"{s.Data:yyyy-MM-dd}", valorPerc = s.ValorPercentual })
                         .ToArray()
                 };
             }
@@ -151,6 +151,7 @@ namespace DraroLix.Solutions.Primitives.PIX.Request.Cobranca
                     valor = valorJson,
                     chave = Chave,
                     solicitacaoPagador = SolicitacaoPagador,
+                    infoAdicionais = InformacoesAdicionais,
                 };
             }
 
