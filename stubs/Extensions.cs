@@ -68,7 +68,7 @@ namespace Unimake.Extensions
     public static class StringExtensions
     {
         /// <summary>
-        /// Converte o texto (nome ou número) no membro do enum; um texto que não converte lança.
+        /// Converte o texto (nome ou número) no membro do enum; um texto em branco dá o padrão, um que não converte lança.
         /// </summary>
         public static T ToEnum<T>(this string value, bool ignoreCase) where T : struct, Enum => UConvert.ToEnum<T>(value, ignoreCase);
     }

@@ -25,14 +25,19 @@ namespace Unimake
         }
 
         /// <summary>
-        /// Converte o texto (nome ou número) no membro do enum <typeparamref name="T"/>.
+        /// Converte o texto (nome ou número) no membro do enum <typeparamref name="T"/>; um texto em branco dá o padrão.
         /// </summary>
         /// <param name="value">Nome ou valor numérico do membro</param>
         /// <param name="ignoreCase">Ignora maiúsculas e minúsculas no nome</param>
         /// <param name="defaultIfInvalid">Quando <see langword="true"/>, um valor que não converte dá o padrão de <typeparamref name="T"/> em vez de lançar</param>
         public static T ToEnum<T>(string value, bool ignoreCase = false, bool defaultIfInvalid = false) where T : struct, Enum
         {
-            if (Enum.TryParse(value?.Trim(), ignoreCase, out T result))
+            if (string.IsNullOrWhiteSpace(value))
+            {
+                return default;
+            }
+
+            if (Enum.TryParse(value.Trim(), ignoreCase, out T result))
             {
                 return result;
             }

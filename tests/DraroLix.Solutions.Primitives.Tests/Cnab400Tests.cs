@@ -29,7 +29,7 @@ public class Cnab400Tests
         ("124", "200224", "0000000025050", "14", "0000000000000", "0000000000000", "0000000000000"),
     };
 
-    public static TheoryData<string, Type, Type, Type, short> Retornos => new()
+    public static TheoryData<string, Type, Type, Type, int> Retornos => new()
     {
         // Itaú layout (generic classes).
         { Arquivo(new[] { L('0', (2, "2RETORNO01COBRANCA"), (27, "12340056789"), (77, "341BANCO ITAU SA"), (95, "310124"), (395, "000001")) }
@@ -49,17 +49,17 @@ public class Cnab400Tests
                 (147, t.venc), (153, t.valor), (166, "03330030"), (254, t.pago), (267, t.juros), (395, $"00000{i + 2}"))))
             .Append(L('9', (2, "201033"), (18, "00000002"), (395, "000004"))).ToArray()),
           typeof(Retorno.HeaderSantander), typeof(Retorno.Detalhe1Santander), typeof(Retorno.TrailerSantander), 3003 },
-        // Sicredi: 5-digit beneficiary code in 27-31, 8-digit generation date, species letter in 175.
-        { Arquivo(new[] { L('0', (2, "2RETORNO01COBRANCA"), (27, "12345"), (77, "748SICREDI"), (95, "20240131"), (395, "000001")) }
+        // Sicredi: 5-digit beneficiary code in 27-31 (kept whole, Agencia is not set), 8-digit generation date, species letter in 175.
+        { Arquivo(new[] { L('0', (2, "2RETORNO01COBRANCA"), (27, "41207"), (77, "748SICREDI"), (95, "20240131"), (395, "000001")) }
             .Concat(Titulos.Select((t, i) => L('1', (14, "A"), (25, "2"), (48, t.nn), (109, t.oc), (147, t.venc), (153, t.valor), (175, "A"),
                 (254, t.pago), (267, t.juros), (329, "20240216"), (395, $"00000{i + 2}"))))
             .Append(L('9', (2, "2748"), (395, "000004"))).ToArray()),
-          typeof(Retorno.HeaderSicredi), typeof(Retorno.Detalhe1Sicredi), typeof(Retorno.TrailerSicredi), 12345 },
+          typeof(Retorno.HeaderSicredi), typeof(Retorno.Detalhe1Sicredi), typeof(Retorno.TrailerSicredi), 41207 },
     };
 
     [Theory]
     [MemberData(nameof(Retornos))]
-    public void RetornoIsReadWithTheClassesOfTheHeadersBank(string conteudo, Type header, Type detalhe, Type trailer, short agencia)
+    public void RetornoIsReadWithTheClassesOfTheHeadersBank(string conteudo, Type header, Type detalhe, Type trailer, int agencia)
     {
         var (is240, objeto) = ArquivoCNABRetorno.Criar(conteudo, new FileWrapper("12345678000199_RET_001_12345_310124_1.RET"));
 
@@ -67,7 +67,7 @@ public class Cnab400Tests
         Assert.False(is240);
         Assert.IsType(header, arquivo.Header);
         Assert.IsType(trailer, arquivo.Trailer);
-        Assert.Equal(agencia, arquivo.Header.Agencia);
+        Assert.Equal(agencia, header == typeof(Retorno.HeaderSicredi) ? arquivo.Header.CodigoAgenciaBeneficiario : arquivo.Header.Agencia);
         Assert.Equal(new DateTime(2024, 1, 31), arquivo.Header.Geracao);
         Assert.NotEqual(0, arquivo.Header.Conta);
         Assert.Equal(4, arquivo.Trailer.NumeroSequencialDoRegistroNoArquivo);

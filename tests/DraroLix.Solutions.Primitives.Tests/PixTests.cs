@@ -156,7 +156,7 @@ public class PixTests
             {"calendario":{"criacao":"2020-09-09T20:15:00.358Z","expiracao":3600},"txid":"7978c0c97ea847e78e8849634473c1f1","revisao":1,
              "loc":{"id":789,"location":"pix.example.com/qr/9d36b84f","tipoCob":"cob","criacao":"2020-09-09T20:15:00.358Z"},
              "location":"pix.example.com/qr/9d36b84f","status":"REMOVIDA_PELO_USUARIO_RECEBEDOR","devedor":{"cnpj":"12345678000195","nome":"Empresa"},
-             "valor":{"original":"567.89","abatimento":"1.00","desconto":"2.50","juros":"0.75","multa":"3.10"},"chave":"a@example.com","pixCopiaECola":"0002010102"}
+             "valor":{"original":"567.89","abatimento":{"modalidade":1,"valorPerc":"40.00"},"desconto":"2.50","juros":"0.75","multa":"3.10"},"chave":"a@example.com","pixCopiaECola":"0002010102"}
             """;
 
         var cob = JsonConvert.DeserializeObject<PIXCobrancaResponse>(json, new JsonSerializerSettings { Converters = [new PIXCobDecimalConverter()] });
@@ -164,7 +164,7 @@ public class PixTests
         Assert.Equal(StatusCobranca.RemovidoPeloUsuarioRecebedor, cob.Status);
         Assert.Equal(TipoCobranca.Cob, cob.Loc.TipoCobranca);
         Assert.Equal("12345678000195", cob.Devedor.Inscricao);
-        Assert.Equal((567.89m, 1.00m, 2.50m, 0.75m, 3.10m), (cob.ValorOriginal, cob.ValorAbatimento, cob.ValorDesconto, cob.ValorJuros, cob.ValorMulta));
+        Assert.Equal((567.89m, 40.00m, 2.50m, 0.75m, 3.10m), (cob.ValorOriginal, cob.ValorAbatimento, cob.ValorDesconto, cob.ValorJuros, cob.ValorMulta));
     }
 
     [Theory]
@@ -193,7 +193,7 @@ public sealed class PspStandIn : IAsyncLifetime
     public const string Payload = """
         {"calendario":{"criacao":"2020-09-15T19:39:54.013Z","apresentacao":"2020-09-15T19:40:00Z","dataDeVencimento":"2020-12-31","validadeAposVencimento":30},
          "devedor":{"cpf":"12345678909","nome":"Francisco"},"recebedor":{"cnpj":"56989000019533","nome":"Loja","cidade":"Belo Horizonte","uf":"MG"},
-         "valor":{"original":"123.45","abatimento":"0.00","desconto":"0.00","juros":"0.00","multa":"1.50","final":"124.95"},
+         "valor":{"original":"123.45","abatimento":{"modalidade":1,"valorPerc":"40.00"},"desconto":"0.00","juros":"0.00","multa":"1.50","final":"124.95"},
          "chave":"chave@example.com","txid":"fc9a4366ff3d4964b5dbc6c91a8722d3","revisao":3,"status":"ATIVA","solicitacaoPagador":"Pedido ???>>>",
          "infoAdicionais":[{"nome":"Pedido","valor":"42"}]}
         """;
@@ -254,7 +254,7 @@ public class PixJwtDecoderTests(PspStandIn psp) : IClassFixture<PspStandIn>
         var cob = await PIXJwtDecoder.GetJwtPayloadAsync(psp.Url("jws"));
 
         Assert.Equal(("fc9a4366ff3d4964b5dbc6c91a8722d3", "ATIVA", "3", "Pedido ???>>>"), (cob.TxId, cob.Status, cob.Revisao, cob.SolicitacaoPagador));
-        Assert.Equal((123.45m, 1.50m, (decimal?)null), (cob.Valor.Original, cob.Valor.Multa.Valor, cob.Valor.Desconto?.Valor));
+        Assert.Equal((123.45m, 40.00m, 1.50m, (decimal?)null), (cob.Valor.Original, cob.Valor.Abatimento, cob.Valor.Multa.Valor, cob.Valor.Desconto?.Valor));
         Assert.Equal((new DateTime(2020, 12, 31), 30), (cob.Calendario.DataDeVencimento, cob.Calendario.ValidadeAposVencimento));
         Assert.Equal(("12345678909", "Loja", "42"), (cob.Devedor.Inscricao, cob.Recebedor.Nome, cob.InformacoesAdicionais[0].Valor));
     }

@@ -69,9 +69,10 @@ public class VarreduraDDATests
         Assert.Equal(["NAO RECEBER APOS VENCIMENTO".PadRight(40)], r.Instrucoes);
     }
 
-    static string Row(string barras, string beneficiario, string conta, string pagador, string valor) => string.Join(";",
+    // sacador: the guarantor's fields 12-14 ("SACADOR;1;12345678900"), all three blank when there is none.
+    static string Row(string barras, string beneficiario, string conta, string pagador, string valor, string sacador = "SACADOR;1;12345678900") => string.Join(";",
         "748", "Sicredi", barras, "74891.12345", beneficiario, "2", "12345678000199", "0101", conta, pagador, "2", "98765432000100",
-        "SACADOR", "1", "12345678900", "2", "NF1", "20240101", "20240301", valor, "20240215",
+        sacador, "2", "NF1", "20240101", "20240301", valor, "20240215",
         "1", "20240210", "5,00", "0", "", "", "0", "", "", "0,00", "1", "20240216", "1,50", "2", "20240216", "2,00");
 
     [Fact]
@@ -80,7 +81,7 @@ public class VarreduraDDATests
         var content = string.Join("\n", "banco;nome;barras;...",
             Row("74891000000001234", "BENEF A", "12345", "PAGADOR A", "1.234,56"),
             Row("74891000000005678", "BENEF B", "12345", "PAGADOR A", "10,00"),
-            Row("74891000000009999", "BENEF C", "67890", "PAGADOR C", "0,99"));
+            Row("74891000000009999", "BENEF C", "67890", "PAGADOR C", "0,99", ";;"));
 
         var (arquivo, registros) = ReadScan("12345678000199_VAR_748_12345_310124_1.RET", content);
 
@@ -88,6 +89,7 @@ public class VarreduraDDATests
         Assert.Equal(["BENEF A", "BENEF B", "BENEF C"], registros.Select(r => r.NomeBeneficiario));
         Assert.Equal(["PAGADOR A", "PAGADOR A", "PAGADOR C"], registros.Select(r => r.NomePagador));
         Assert.Equal([1234.56m, 10m, 0.99m], registros.Select(r => r.Valor));
+        Assert.Equal([TipoDeInscricao.CPF, TipoDeInscricao.CPF, TipoDeInscricao.IsentoNaoInformado], registros.Select(r => r.TipoIdentificacaoSacado));
         Assert.All(registros, r => Assert.Equal((Banco.Sicredi, new DateTime(2024, 2, 15)), (r.CodigoBanco, r.DataDeVencimento)));
         var r = registros[0];
         Assert.Equal((TipoDesconto.ValorFixoAteDataInformada, new DateTime(2024, 2, 10), 5m), (r.TipoDesconto, r.DataDesconto, r.ValorPercentualDesconto));

@@ -69,7 +69,7 @@ namespace DraroLix.Solutions.Primitives.Json.Converters
             {
                 return jToken.ToObject<T>(serializer);
             }
-            catch (JsonSerializationException)
+            catch (JsonException)
             {
                 return onError(jToken);
             }
@@ -175,7 +175,8 @@ namespace DraroLix.Solutions.Primitives.Json.Converters
             // Desserializa o conteúdo dependendo do tipo JSON
             try
             {
-                if (objectType == typeof(decimal) || objectType == typeof(decimal?)) return ReadJsonFromNumeric(reader, objectType);
+                // Só um token escalar (com Value); um objeto, como o abatimento, chega ao throw final.
+                if ((objectType == typeof(decimal) || objectType == typeof(decimal?)) && reader.Value != null) return ReadJsonFromNumeric(reader, objectType);
                 if (objectType == typeof(Valor) || objectType == typeof(Valor?)) return ReadJsonFromValor(reader, serializer);
                 if (reader.TokenType == JsonToken.Integer || reader.TokenType == JsonToken.Float) return ReadJsonFromNumeric(reader, objectType);
                 if (reader.TokenType == JsonToken.String) return ReadJsonFromString(reader, objectType);

@@ -41,9 +41,6 @@ public class HeaderSicredi : Header
         CodigoDeServico = partes[3].ToInt();
         LiteralServico = partes[4].Trim();//sicredi extra one space
         CodigoAgenciaBeneficiario = partes[5].ToInt(); 
-        // Agencia is a short, so a 5-digit code above 32767 wraps there; CodigoAgenciaBeneficiario
-        // keeps the whole value.
-        Agencia = (short)CodigoAgenciaBeneficiario;
         // This fills InscricaoBeneficiario, a property that is declared on Header.
         InscricaoBeneficiario = partes[6].Trim();
         Reservado1 = partes[7].Trim();
