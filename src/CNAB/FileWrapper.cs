@@ -58,6 +58,8 @@ namespace DraroLix.Solutions.Primitives.CNAB
                     var groups = Regex
                                     .Match(_nome, @"^([0-9]*)_([a-zA-Z]*)_([0-9]*)_([0-9]*)_([0-9]{2})([0-9]{2})([0-9]{2})_[0-9].*$")
                                     .Groups;
+                    // A date part that is not six digits passes Isvalid but not this pattern.
+                    if (!groups[0].Success) return;
 
                     CNPJ = groups[1].Value;
                     Tipo = groups[2].Value;

@@ -2481,8 +2481,8 @@ namespace DraroLix.Solutions.Primitives.CNAB
         /// <returns></returns>
         public static bool operator !=(Ocorrencias lhs, Ocorrencias rhs)
         {
-            // With a null left operand the result is always true, whatever the right operand is.
-            return lhs?.Equals(rhs) != true;
+            // Two null operands are equal, so the result is false.
+            return !(lhs == rhs);
         }
 
         /// <summary>
@@ -2493,9 +2493,8 @@ namespace DraroLix.Solutions.Primitives.CNAB
         /// <returns></returns>
         public static bool operator ==(Ocorrencias lhs, Ocorrencias rhs)
         {
-            // With a null left operand the result is always false, even when the right operand is
-            // null too.
-            return lhs?.Equals(rhs) == true;
+            // With a null left operand the result is true only when the right operand is null too.
+            return lhs is null ? rhs is null : lhs.Equals(rhs);
         }
 
 

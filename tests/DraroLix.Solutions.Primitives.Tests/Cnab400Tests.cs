@@ -21,6 +21,9 @@ public class Cnab400Tests
 
     static string Arquivo(params string[] linhas) => string.Join("\r\n", linhas);
 
+    // Collection fee (1.50), in 176-188 (189-201 for Banco do Brasil).
+    const string Tarifa = "0000000000150";
+
     // Two titles per file: 123 paid (06) at 103.00 with 3.00 interest, 124 due date changed (14).
     // The Itaú layout carries the principal (100.00) where the others carry the amount paid.
     static readonly (string nn, string venc, string valor, string oc, string pago, string juros, string principal)[] Titulos =
@@ -34,25 +37,26 @@ public class Cnab400Tests
         // Itaú layout (generic classes).
         { Arquivo(new[] { L('0', (2, "2RETORNO01COBRANCA"), (27, "12340056789"), (77, "341BANCO ITAU SA"), (95, "310124"), (395, "000001")) }
             .Concat(Titulos.Select((t, i) => L('1', (2, "02"), (18, "123400567890"), (63, t.nn.PadLeft(8, '0')), (83, "109"), (86, t.nn.PadLeft(8, '0')), (108, "I"), (109, t.oc),
-                (127, t.nn.PadLeft(8, '0')), (147, t.venc), (153, t.valor), (166, "341"), (174, "01"), (254, t.principal), (267, t.juros), (395, $"00000{i + 2}"))))
+                (127, t.nn.PadLeft(8, '0')), (147, t.venc), (153, t.valor), (166, "341"), (174, "01"), (176, Tarifa), (254, t.principal), (267, t.juros), (395, $"00000{i + 2}"))))
             .Append(L('9', (2, "201341"), (18, "00000002"), (395, "000004"))).ToArray()),
           typeof(Retorno.Header), typeof(Retorno.Detalhe1), typeof(Retorno.Trailer), 1234 },
         // Banco do Brasil: detail type '7', nosso número in 64-80, amount received in 254-266.
         { Arquivo(new[] { L('0', (2, "2RETORNO01COBRANCA"), (27, "4321"), (32, "00056789"), (77, "001BANCODOBRASIL"), (95, "310124"), (395, "000001")) }
             .Concat(Titulos.Select((t, i) => L('7', (2, "02"), (18, "4321"), (23, "00056789"), (64, t.nn.PadLeft(17, '0')), (107, "17"), (109, t.oc),
-                (147, t.venc), (153, t.valor), (254, t.pago), (267, t.juros), (395, $"00000{i + 2}"))))
+                (147, t.venc), (153, t.valor), (189, Tarifa), (254, t.pago), (267, t.juros), (395, $"00000{i + 2}"))))
             .Append(L('9', (2, "201001"), (18, "00000002"), (395, "000004"))).ToArray()),
           typeof(Retorno.HeaderBancoDoBrasil), typeof(Retorno.Detalhe1BancoDoBrasil), typeof(Retorno.TrailerBancoDoBrasil), 4321 },
         // Santander: nosso número in 63-70, amount received in 254-266.
         { Arquivo(new[] { L('0', (2, "2RETORNO01COBRANCA"), (27, "3003"), (31, "00056789"), (77, "033SANTANDER"), (95, "310124"), (395, "000001")) }
             .Concat(Titulos.Select((t, i) => L('1', (2, "02"), (18, "300300056789"), (63, t.nn.PadLeft(8, '0')), (108, "5"), (109, t.oc),
-                (147, t.venc), (153, t.valor), (166, "03330030"), (254, t.pago), (267, t.juros), (395, $"00000{i + 2}"))))
+                (147, t.venc), (153, t.valor), (166, "03330030"), (176, Tarifa), (254, t.pago), (267, t.juros), (395, $"00000{i + 2}"))))
             .Append(L('9', (2, "201033"), (18, "00000002"), (395, "000004"))).ToArray()),
           typeof(Retorno.HeaderSantander), typeof(Retorno.Detalhe1Santander), typeof(Retorno.TrailerSantander), 3003 },
-        // Sicredi: 5-digit beneficiary code in 27-31 (kept whole, Agencia is not set), 8-digit generation date, species letter in 175.
+        // Sicredi: 5-digit beneficiary code in 27-31 (kept whole, Agencia is not set), 8-digit generation date, species letter in 175;
+        // the amount paid (254-266) is read, with no interest itemised.
         { Arquivo(new[] { L('0', (2, "2RETORNO01COBRANCA"), (27, "41207"), (77, "748SICREDI"), (95, "20240131"), (395, "000001")) }
-            .Concat(Titulos.Select((t, i) => L('1', (14, "A"), (25, "2"), (48, t.nn), (109, t.oc), (147, t.venc), (153, t.valor), (175, "A"),
-                (254, t.pago), (267, t.juros), (329, "20240216"), (395, $"00000{i + 2}"))))
+            .Concat(Titulos.Select((t, i) => L('1', (14, "A"), (25, "2"), (48, t.nn), (109, t.oc), (147, t.venc), (153, t.valor), (175, "A"), (176, Tarifa),
+                (254, t.pago), (329, "20240216"), (395, $"00000{i + 2}"))))
             .Append(L('9', (2, "2748"), (395, "000004"))).ToArray()),
           typeof(Retorno.HeaderSicredi), typeof(Retorno.Detalhe1Sicredi), typeof(Retorno.TrailerSicredi), 41207 },
     };
@@ -79,6 +83,7 @@ public class Cnab400Tests
         Assert.Equal(new[] { 100.00m, 250.50m }, titulos.Select(d => d.ValorNominal));
         Assert.Equal(new[] { CodigoDeOcorrenciaDeRetorno.LiquidacaoNormal, CodigoDeOcorrenciaDeRetorno.VencimentoAlterado }, titulos.Select(d => d.Ocorrencia));
         Assert.Equal(103.00m, titulos[0].ValorTotalRecebido);
+        Assert.Equal(1.50m, titulos[0].ValorDespesaCobranca);
     }
 
     static ArquivoCobrancaRemessaCNAB400 Remessa2Titulos()
@@ -147,5 +152,26 @@ public class Cnab400Tests
         var avalista = Assert.Single(lida.Registros.OfType<Remessa.Detalhe5CobrancaEmailOuDadosSacadorAvalista>());
         Assert.Equal((TipoDeRegistro400.Detalhe5CobrancaEmailOuDadosSacadorAvalista, "pagador@example.com", 98765432000100L, 90010000, "RS"),
             (avalista.Tipo, avalista.EmailPagador.Trim(), avalista.InscricaoSacadorAvalista, avalista.CepSacadorAvalista, avalista.UfSacadorAvalista));
+    }
+
+    [Fact]
+    public void NullOcorrenciasEqualsNull()
+    {
+        Ocorrencias nenhuma = null;
+
+        Assert.True(nenhuma == null);
+        Assert.False(nenhuma != null);
+        Assert.True(nenhuma != (Ocorrencias)"BD");
+    }
+
+    // Each occurrence and service code shows its own description.
+    [Fact]
+    public void EachCodeHasItsOwnDescription()
+    {
+        Assert.All(new[] { typeof(CodigoDeOcorrenciaDeRetorno), typeof(TipoDeServico) }, tipo =>
+        {
+            var descricoes = Enum.GetValues(tipo).Cast<Enum>().Select(c => c.GetDescription()).ToList();
+            Assert.Equal(descricoes.Count, descricoes.Distinct().Count());
+        });
     }
 }

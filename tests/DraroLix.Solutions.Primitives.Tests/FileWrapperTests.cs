@@ -21,4 +21,22 @@ public class FileWrapperTests
         Assert.Equal("12345", parsed.Conta);
         Assert.Equal(data, parsed.Data);
     }
+
+    [Fact]
+    public void NameWithAnEightDigitDateKeepsTheFieldsUnset()
+    {
+        var wrapper = new FileWrapper("12345678000199_RET_756_12345_31012024_1.RET");
+
+        Assert.Equal(("12345678000199_RET_756_12345_31012024_1.RET", null), (wrapper.Name, wrapper.CNPJ));
+    }
+
+    [Theory]
+    [InlineData("\r\n")]
+    [InlineData("\n")]
+    public void ContentOf240ColumnsIsCNABWhateverTheLineBreak(string quebra)
+    {
+        var linha = new string('0', 240);
+
+        Assert.True(new FileWrapper("arquivo.RET", linha + quebra + linha + quebra).IsCNAB().isCNAB);
+    }
 }

@@ -172,19 +172,19 @@ namespace DraroLix.Solutions.Primitives.Enumerations.CNAB
         [Description("Custas de Sustação Judicial")]
         CustasDeSustacaoJudicial = 48,
 
-        [Description("Tarifa Mensal de Reapresentação de Movimentação Retorno")]
+        [Description("Tarifa Mensal Ref. a Entradas Bancos Correspondentes na Carteira")]
         TarifaMensalRefAEntradasBancosCorrespondentesNaCarteira = 51,
 
-        [Description("Tarifa Mensal de Reapresentação de Movimentação Retorno")]
+        [Description("Tarifa Mensal Baixas na Carteira")]
         TarifaMensalBaixasNaCarteira = 52,
 
-        [Description("Tarifa Mensal de Reapresentação de Movimentação Retorno")]
+        [Description("Tarifa Mensal Baixas em Bancos Correspondentes na Carteira")]
         TarifaMensalBaixasEmBancosCorrespondentesNaCarteira = 53,
 
-        [Description("Tarifa Mensal de Reapresentação de Movimentação Retorno")]
+        [Description("Tarifa Mensal de Liquidações na Carteira")]
         TarifaMensalDeLiquidacoesNaCarteira = 54,
 
-        [Description("Tarifa Mensal de Reapresentação de Movimentação Retorno")]
+        [Description("Tarifa Mensal de Liquidações em Bancos Correspondentes na Carteira")]
         TarifaMensalDeLiquidacoesEmBancosCorrespondentesNaCarteira = 55,
 
         [Description("Custas de Irregularidade")]

@@ -60,10 +60,10 @@ namespace DraroLix.Solutions.Primitives.Enumerations.CNAB
         [Description("Interoperabilidade entre Contas de Instituições de Pagamentos")]
         InteroperabilidadeEntreContasDeInstituicõesDePagamentos = 23,
 
-        [Description("Pagamento de Salários")]
+        [Description("Compror")]
         Compror = 25,
 
-        [Description("Pagamento de Honorários")]
+        [Description("Compror Rotativo")]
         ComprorRotativo = 26,
 
         /// <summary>

@@ -184,7 +184,7 @@ namespace DraroLix.Solutions.Primitives.ThirdParties.Itau
         internal static IEnumerable<VarreduraLine> ReadAllLines(string fileContent)
         {
             var content = fileContent
-                .Split([Environment.NewLine], StringSplitOptions.RemoveEmptyEntries)
+                .Split(["\r\n", "\r", "\n"], StringSplitOptions.RemoveEmptyEntries)
                 .Where(w => w.StartsWith("34100013")).ToList();
 
             VarreduraLine current = null;

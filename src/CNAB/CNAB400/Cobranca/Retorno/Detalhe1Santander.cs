@@ -147,7 +147,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Retorno
             ValorPrincipal = pi[20].ToDecimal(2);
             Banco = pi[21].ToEnum<DraroLix.Solutions.Primitives.Enumerations.Banco>();
             AgenciaCobradora = pi[22].ToInt();
-            ValorDespesaCobranca = pi[25].ToDecimal(2);
+            ValorDespesaCobranca = pi[24].ToDecimal(2);
             ValorIOF = pi[27].ToDecimal(2);
             ValorAbatimento = pi[28].ToDecimal(2);
             ValorDescontos = pi[29].ToDecimal(2);

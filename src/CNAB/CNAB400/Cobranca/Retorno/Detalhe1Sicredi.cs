@@ -176,9 +176,9 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Retorno
             Brancos6 = pi[20];
             ValorAbatimento = pi[21].ToDecimal(2);
             ValorDescontos = pi[22].ToDecimal(2);
+            ValorTotalRecebido = pi[23].ToDecimal(2);
             // The record has one field for interest and fine, so the two 13-column amounts at
-            // pi[24] and pi[25] are added together. For example, 1.50 + 2.00 gives 3.50. pi[23] is
-            // not read.
+            // pi[24] and pi[25] are added together. For example, 1.50 + 2.00 gives 3.50.
             ValorJurosMoraMulta = pi[24].ToDecimal(2);
             ValorJurosMoraMulta += pi[25].ToDecimal(2);
             Brancos7 = pi[26];
