@@ -58,8 +58,6 @@ public class Cnab240RemessaTests
     {
         var arquivo = Arquivo(banco);
         var lote = new LoteDePagamentoDeTitulos { Header = new HeaderDeLoteDePagamento() };
-        lote.Header.Servico.Servico = TipoDeServico.PagamentoFornecedor;
-        lote.Header.Servico.FormaDePagamento = FormaDeLancamento.CreditoEmContaCorrente;
         lote.Header.Empresa.Nome = "EMPRESA LTDA";
         lote.Header.EnderecoEmpresa.Logradouro = "RUA DAS FLORES";
         lote.Header.EnderecoEmpresa.Cidade = "CAMPINAS";
@@ -153,6 +151,8 @@ public class Cnab240RemessaTests
         AssertEstrutura(linhas, banco, 4);
         var header = new HeaderDeLoteDePagamento(Controle(linhas[1]), linhas[1]);
         Assert.Equal(("RUA DAS FLORES", "CAMPINAS"), (header.EnderecoEmpresa.Logradouro.Trim(), header.EnderecoEmpresa.Cidade.Trim()));
+        // A header built with the default constructor carries payment values, not statement ones.
+        Assert.Equal((TipoDeServico.PagamentoFornecedor, FormaDeLancamento.CreditoEmContaCorrente), (header.Servico.Servico, header.Servico.FormaDePagamento));
         var a = new DetalheSegmentoA(Controle(linhas[2]), linhas[2]);
         Assert.Equal(("FORNECEDOR SA", "PAG1", 12.34567m, 1500.75m, new DateTime(2025, 4, 10)), (a.NomeFavorecido.Trim(), a.SeuNumero.Trim(), a.QuantidadeMoeda, a.ValorPagamento, a.DataPagamento));
         // B's and C's own readers are not yet in step with the written widths, so their fields are read at their columns.

@@ -180,7 +180,7 @@ public class Cnab240RetornoTests
     public void SegmentoPLeCadaCampoNaSuaColuna(Banco banco)
     {
         var b = B(banco);
-        var p = L($"{b}00013", (9, "00001P 01"), (38, "NOSSO123"), (58, "11222"), (63, "DOC-9"), (78, "15032024" + V(250.75m)),
+        var p = L($"{b}00013", (9, "00001P 01"), (18, "012345000000056789X7"), (38, "NOSSO123"), (58, "11222"), (63, "DOC-9"), (78, "15032024" + V(250.75m)),
             (107, "02N01022024"), (196, "USO EMPRESA"), (221, "3001000"), (228, "09" + "0000004321"));
 
         var detalhe = ArquivoCNAB240.Criar(L($"{b}00011", (9, " 01")) + "\r\n" + p).Lotes[0].Registros[0];
@@ -189,6 +189,8 @@ public class Cnab240RetornoTests
         Assert.Equal((1, "NOSSO123", "DOC-9", "USO EMPRESA"), (segP.Servico.NumeroDoRegistro, segP.NossoNumero.Trim(), segP.NumDoDocumento.Trim(), segP.UsoEmpresaCedente.Trim()));
         Assert.Equal((new DateTime(2024, 3, 15), 250.75m, new DateTime(2024, 2, 1)), (segP.Vencimento, segP.ValorDoTitulo, segP.DataEmissaoDoTitulo));
         Assert.Equal((CodigoParaProtesto.NaoProtestar, CodigoDaMoeda.Real, 4321L), (segP.CodigoParaProtesto, segP.CodigoDaMoeda, segP.NumeroDoContrato));
+        // Agency/account check digit (column 37) differs from the account's (36) and is written back.
+        Assert.Equal("012345000000056789X7", segP.GetLine().Substring(17, 20));
     }
 
     [Fact]

@@ -76,7 +76,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
 			Emissao.ValidateValue(nameof(Emissao));
 			ModeloBloqueto.ValidateMaxLength(2, nameof(ModeloBloqueto));
 			ViaEntregaDistribuicao.ValidateMaxLength(1, nameof(ViaEntregaDistribuicao));
-			EspecieTitulo.ValidateMaxLength(3, nameof(EspecieTitulo));
+			EspecieTitulo.ValidateMaxLength(2, nameof(EspecieTitulo));
 			Aceite.ValidateValue(nameof(Aceite));
 			CodigoDoSacado.ValidateMaxLength(15, nameof(CodigoDoSacado));
 			GetLinePart().ValidateLength(46, nameof(BancoDeSacados));

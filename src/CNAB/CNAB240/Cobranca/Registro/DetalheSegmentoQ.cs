@@ -74,11 +74,12 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
         {
             string[] linhaSplit;
 
-            // Sicoob keeps its last 8 characters as one blank field, so AcessoAoBoleto,
-            // InstrucaoDeCobranca and Variacao keep their constructor defaults (null, null and 0).
+            // Sicoob keeps its last 8 characters as one blank field, so AcessoAoBoleto and
+            // Variacao keep their defaults (null and 0) and InstrucaoDeCobranca is left empty.
             if (controle.Banco == Banco.Sicoob)
             {
                 linhaSplit = linha.Split(8, 9, 136, 56, 3, 20, 8);
+                InstrucaoDeCobranca = new InstrucaoDeCobranca();
             }
             else
             {

@@ -125,7 +125,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Extrato.Registro
         public DetalheSegmentoE(Campo.Controle controle, string linha) : base(controle)
         {
             // Converts the CPMF exemption character: 'S' is exempt, 'N' is not exempt and 'B' is
-            // kept in the record. Any other character gives the enum default and not null.
+            // kept in the record. Any other character gives null.
             IsencaoCPMF? toIsencaoCPMF(char value)
             {
                 switch (value)
@@ -137,7 +137,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Extrato.Registro
                         return IsencaoCPMF.NaoIsento;
 
                     default:
-                        return value == 'B' ? IsencaoCPMF.MantidoNoRegistro : default(IsencaoCPMF);
+                        return value == 'B' ? IsencaoCPMF.MantidoNoRegistro : (IsencaoCPMF?)null;
                 }
             }
 

@@ -70,13 +70,13 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Pagamento.Registro
         /// </summary>
         public HeaderDeLoteDePagamento() : base(new Campo.Controle { Registro = Enumerations.CNAB.TipoDeRegistro240.RegistroHeaderDeLote })
         {
-            // The writing constructor fills the service with the same conciliation and statement
-            // values as the statement header, with layout 10.
+            // The writing constructor fills the service with payment values (supplier payment,
+            // credit in checking account), with layout 10 like the other lot headers.
             Servico = new ServicoDoLoteComFormaLancamento
             {
                 Operacao = ' ',
-                Servico = TipoDeServico.ConciliacaoBancaria,
-                FormaDePagamento = FormaDeLancamento.ExtratoDeContaCorrente,
+                Servico = TipoDeServico.PagamentoFornecedor,
+                FormaDePagamento = FormaDeLancamento.CreditoEmContaCorrente,
                 LayoutDoLote = 10
             };
             // A single blank keeps position 16 filled when the record is written.
