@@ -56,5 +56,6 @@ public class CampoServicoConverter : JsonConverter<ICampoServico>
     /// <param name="writer">Escritor JSON.</param>
     /// <param name="value">Valor a serializar.</param>
     /// <param name="serializer">Serializador JSON.</param>
-    public override void WriteJson(JsonWriter writer, ICampoServico value, JsonSerializer serializer) => serializer.Serialize(writer, value);
+    /// <remarks>Usa um serializador sem este conversor, para que ele não seja escolhido de novo para o mesmo valor.</remarks>
+    public override void WriteJson(JsonWriter writer, ICampoServico value, JsonSerializer serializer) => JToken.FromObject(value, new JsonSerializer()).WriteTo(writer);
 }

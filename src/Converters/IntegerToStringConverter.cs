@@ -20,9 +20,10 @@ namespace DraroLix.Solutions.Primitives.Converters
                 if (reader.TryGetInt32(out int outputInt32)) { return outputInt32.ToString(); }
             }
 
-            reader.GetString();
+            // The raw token text is shown, since GetString throws on a token that is not a string.
+            var value = System.Text.Encoding.UTF8.GetString(reader.ValueSpan);
 
-            throw new JsonException($"The JSON value could not be converted to System.String. Value: {reader.GetString()}");
+            throw new JsonException($"The JSON value could not be converted to System.String. Value: {value}");
         }
 
         public override void Write(Utf8JsonWriter writer, string value, JsonSerializerOptions options)

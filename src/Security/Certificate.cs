@@ -64,7 +64,7 @@ namespace DraroLix.Solutions.Primitives.Security
             RawData = byteArray;
             Password = password;
             PrivateKey = privateKey;
-            _certificate = new X509Certificate2(byteArray, password, X509KeyStorageFlags.Exportable | X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.PersistKeySet);
+            _certificate = new X509Certificate2(byteArray, password, X509KeyStorageFlags.Exportable | X509KeyStorageFlags.EphemeralKeySet);
             this.ExpiresOn = UConvert.ToDateTime(_certificate.GetExpirationDateString()).IsValid() ? UConvert.ToDateTime(_certificate.GetExpirationDateString()) : expiresOn;
         }
         public static implicit operator Certificate(X509Certificate2 certificate)
@@ -74,7 +74,7 @@ namespace DraroLix.Solutions.Primitives.Security
                 return null;
             }
 
-            return new Certificate(certificate.RawData, string.Empty, UConvert.ToDateTime(certificate.GetExpirationDateString()));
+            return new Certificate(certificate.HasPrivateKey ? certificate.Export(X509ContentType.Pkcs12, string.Empty) : certificate.RawData, string.Empty, UConvert.ToDateTime(certificate.GetExpirationDateString()));
         }
 
         public static implicit operator X509Certificate2(Certificate certificate)

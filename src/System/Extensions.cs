@@ -26,7 +26,7 @@ namespace System
 		/// Lower bound used by Validate(DateTime); dates before this throw, while default(DateTime)
 		/// is skipped as "not set".
 		/// </summary>
-		private static readonly DateTime MIN_DATE = DateTime.ParseExact("1940/01/01", "yyyy/MM/dd", null);
+		private static readonly DateTime MIN_DATE = DateTime.ParseExact("1940/01/01", "yyyy/MM/dd", CultureInfo.InvariantCulture);
 		#region Private Methods
 
 		private static string GetImageFormatEnumValues()
@@ -514,8 +514,8 @@ namespace System
 		/// <returns>Uma <see cref="DateTime"/> que representa o texto passado em <paramref name="text"/>, caso seja vazio ou null, <see langword="null"/>.</returns>
 		public static DateTime? ToDateOrNull(this string text)
 		{
-			// Throws on null text, since Trim is called before any null check.
-			return !string.IsNullOrWhiteSpace(text.Trim(' ', '0')) ? text.ToDate() : (DateTime?)null;
+			// Null text, like blank or all-zero text, gives null.
+			return !string.IsNullOrWhiteSpace(text?.Trim(' ', '0')) ? text.ToDate() : (DateTime?)null;
 		}
 
 		/// <summary>

@@ -1,4 +1,6 @@
 using System.Globalization;
+using System.Runtime.CompilerServices;
+using System.Runtime.Loader;
 using System.Text;
 using System.Text.Json;
 using DraroLix.Solutions.Primitives.Billet.Models;
@@ -79,12 +81,14 @@ public class BilletTests
         { "agência sem dígito", () => new Agencia { Numero = 1 }.Validate(), typeof(RequiredFieldException), "DigitoVerificador" },
         { "endereço ok", () => new Endereco { Logradouro = "Rua A", Numero = "12", Bairro = "Centro", Cidade = "Cidade", UF = "SP", CEP = "12345-678" }.Validate(), null, null },
         { "endereço sem CEP", () => new Endereco().Validate(), typeof(RequiredFieldException), "CEP" },
-        { "endereço CEP curto", () => new Endereco { CEP = "12345678" }.Validate(), typeof(MinimumLengthRequiredException), "CEP" },
-        { "endereço número longo", () => new Endereco { Numero = "123456", CEP = "12345-678" }.Validate(), typeof(MaximumLengthExceededException), "Numero" },
+        { "endereço CEP curto", () => new Endereco { CEP = "1234567" }.Validate(), typeof(MinimumLengthRequiredException), "CEP" },
+        { "endereço CEP só números", () => new Endereco { CEP = "12345678" }.Validate(), null, null },
+        { "endereço número longo", () => new Endereco { Numero = "1234567", CEP = "12345-678" }.Validate(), typeof(MaximumLengthExceededException), "Numero" },
         { "favorecido CPF ok", () => new Favorecido { CEP = "12345-678", TipoInscricao = TipoDeInscricao.CPF, Inscricao = "529.982.247-25" }.Validate(), null, null },
         { "favorecido CPF inválido", () => new Favorecido { CEP = "12345-678", TipoInscricao = TipoDeInscricao.CPF, Inscricao = "529.982.247-24" }.Validate(), typeof(ValidationException), null },
         { "favorecido CNPJ ok", () => new Favorecido { CEP = "12345-678", TipoInscricao = TipoDeInscricao.CNPJ, Inscricao = "11.222.333/0001-81" }.Validate(), null, null },
         { "favorecido CNPJ inválido", () => new Favorecido { CEP = "12345-678", TipoInscricao = TipoDeInscricao.CNPJ, Inscricao = "11.222.333/0001-82" }.Validate(), typeof(ValidationException), null },
+        { "favorecido CEP só números", () => new Favorecido { CEP = "12345678" }.Validate(), null, null },
         { "favorecido número longo", () => new Favorecido { CEP = "12345-678", NumeroLocal = 123456 }.Validate(), typeof(MaximumLengthExceededException), null },
         { "txid ok", () => "abcdefghijklmnopqrstuvwxyz".ValidateTxId(), null, null },
         { "txid nulo", () => ((string)null).ValidateTxId(), typeof(RequiredFieldException), "txId" },
@@ -106,6 +110,31 @@ public class BilletTests
         Assert.Equal(expected, ex?.GetType());
         if (field != null)
             Assert.Equal(field, ((dynamic)ex).FieldName);
+    }
+
+    [Fact]
+    public void AddressHtmlEncodesItsText() =>
+        Assert.Equal("Rua &lt;b&gt;, 1<br />Centro - Cidade/SP - 12345-678",
+            new Endereco { Logradouro = "Rua <b>", Numero = "1", Bairro = "Centro", Cidade = "Cidade", UF = "SP", CEP = "12345-678" }.ToHtml());
+
+    [Fact]
+    public void DateHelpersLoadUnderAnyCultureAndTakeNull()
+    {
+        var cultura = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("ar-SA"); // calendário Um Al Qura, em que "1940/01/01" não se lê
+        try
+        {
+            var contexto = new AssemblyLoadContext(null, true);
+            var tipo = contexto.LoadFromAssemblyPath(typeof(Endereco).Assembly.Location).GetType("System.Extensions");
+            RuntimeHelpers.RunClassConstructor(tipo.TypeHandle);
+            contexto.Unload();
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = cultura;
+        }
+
+        Assert.Null(((string)null).ToDateOrNull());
     }
 
     [Theory]

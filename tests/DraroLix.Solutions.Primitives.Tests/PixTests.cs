@@ -168,6 +168,12 @@ public class PixTests
     }
 
     [Theory]
+    [InlineData(1.5d)]
+    [InlineData(1.5f)]
+    public void DoubleAndFloatAmountsWriteAsText(object valor) =>
+        Assert.Equal("\"1.50\"", JsonConvert.SerializeObject(valor, new PIXCobDecimalConverter()));
+
+    [Theory]
     [InlineData("ATIVA", StatusCobranca.Ativa)]
     [InlineData(" concluida ", StatusCobranca.Concluida)]
     [InlineData("REMOVIDA_PELO_PSP", StatusCobranca.RemovidoPeloPSP)]

@@ -1,6 +1,8 @@
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
+using DraroLix.Solutions.Primitives.CNAB.CNAB240.Contract;
 using DraroLix.Solutions.Primitives.Contract.Statement;
+using DraroLix.Solutions.Primitives.Converters;
 using DraroLix.Solutions.Primitives.Enumerations;
 using DraroLix.Solutions.Primitives.Enumerations.Extrato;
 using DraroLix.Solutions.Primitives.Exceptions;
@@ -35,6 +37,7 @@ public class ServicesTests
         Assert.True(expired.IsExpired());
         Assert.Equal(expiredX509.NotAfter, expired.ExpiresOn);
         Assert.Equal("CN=Teste", valid.ToString());
+        Assert.True(((X509Certificate2)(Certificate)expiredX509).HasPrivateKey);
 
         valid.ChangeCertificate(expiredX509);
 
@@ -72,6 +75,17 @@ public class ServicesTests
         Assert.Equal(day, back.Saldos.Keys.Single());
         Assert.Equal((1, 3, 3), (back.PageInfo.PageNumber, back.PageInfo.PageCount, back.RecordInfo.TotalRecords));
         Assert.Equal("TED", back.Items.Single().Descricao);
+    }
+
+    [Fact]
+    public void ServiceFieldRoundTripsWithItsConverterInTheSettings()
+    {
+        var settings = new JsonSerializerSettings { Converters = [new CampoServicoConverter()] };
+
+        var json = JsonConvert.SerializeObject(new CNAB.CNAB240.Campo.ServicoDoDetalheRemessa { NumeroDoRegistro = 7, Segmento = 'P' }, settings);
+        var back = (CNAB.CNAB240.Campo.CampoServicoDefault)JsonConvert.DeserializeObject<ICampoServico>(json, settings);
+
+        Assert.Equal((7, 'P'), (back.NumeroDoRegistro, back.Segmento));
     }
 
     [Theory]

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
+using System.Net;
 using System.Text;
 
 
@@ -69,22 +70,23 @@ namespace DraroLix.Solutions.Primitives.Billet.Models
         {
             var sb = new StringBuilder();
 
+            // Each part is HTML-encoded, so markup in the address shows as text.
             sb.Append(
-                Logradouro + ", " +
-                Numero);
+                WebUtility.HtmlEncode(Logradouro) + ", " +
+                WebUtility.HtmlEncode(Numero));
 
             // The complement and its separator are left out when empty; other null parts render as
             // nothing, which can leave stray separators.
             if (!String.IsNullOrEmpty(Complemento))
-                sb.Append(" - " + Complemento);
+                sb.Append(" - " + WebUtility.HtmlEncode(Complemento));
 
             sb.Append("<br />");
 
             sb.Append(
-                Bairro + " - " +
-                Cidade + "/" +
-                UF + " - " +
-                CEP);
+                WebUtility.HtmlEncode(Bairro) + " - " +
+                WebUtility.HtmlEncode(Cidade) + "/" +
+                WebUtility.HtmlEncode(UF) + " - " +
+                WebUtility.HtmlEncode(CEP));
 
             return sb.ToString();
         }
@@ -96,17 +98,15 @@ namespace DraroLix.Solutions.Primitives.Billet.Models
         public void Validate()
         {
             Logradouro.ValidateMaxLength(30, nameof(Logradouro));
-            // The number is limited to 5 characters here, though its documentation says 6.
-            Numero.ValidateMaxLength(5, nameof(Numero));
+            Numero.ValidateMaxLength(6, nameof(Numero));
             Complemento.ValidateMaxLength(15, nameof(Complemento));
             Bairro.ValidateMaxLength(15, nameof(Bairro));
             Cidade.ValidateMaxLength(20, nameof(Cidade));
             UF.ValidateMaxLength(2, nameof(UF));
             CEP.ValidateRequiredField(nameof(CEP));
             CEP.ValidateMaxLength(9, nameof(CEP));
-            // CEP must be exactly 9 characters, so the form with a hyphen, for example 12345-678,
-            // is expected rather than digits only.
-            CEP.ValidateMinimumLength(nameof(CEP), 9);
+            // CEP takes 8 digits, or 9 characters in the form with a hyphen, for example 12345-678.
+            CEP.ValidateMinimumLength(nameof(CEP), 8);
         }
     }
 }

@@ -89,8 +89,8 @@ namespace DraroLix.Solutions.Primitives.Billet.Models
             UF.ValidateMaxLength(2, nameof(Favorecido) + "." + nameof(UF));
             CEP.ValidateRequiredField(nameof(Favorecido) + "." + nameof(CEP));
             CEP.ValidateMaxLength(9, nameof(Favorecido) + "." + nameof(CEP));
-            // As in Endereco, CEP must be exactly 9 characters.
-            CEP.ValidateMinimumLength(nameof(Favorecido) + "." + nameof(CEP), 9);
+            // As in Endereco, CEP takes 8 digits or 9 characters with a hyphen.
+            CEP.ValidateMinimumLength(nameof(Favorecido) + "." + nameof(CEP), 8);
 
             // The inscription is checked only for CPF or CNPJ types; a null or other type skips
             // document validation.

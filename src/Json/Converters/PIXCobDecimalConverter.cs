@@ -83,8 +83,8 @@ namespace DraroLix.Solutions.Primitives.Json.Converters
             writer.WritePropertyName("original");
             writer.WriteValue(valor.Original.ToString("F2", CultureInfo.InvariantCulture));
 
-            // Serializa a propriedade 'valorLiquidado' quando não houver valor e o serializer não estiver configurado para ignorar valores nulos
-            if (!valor.ValorLiquidado.HasValue && serializer.NullValueHandling != NullValueHandling.Ignore)
+            // Serializa a propriedade 'valorLiquidado' quando houver valor ou o serializer não estiver configurado para ignorar valores nulos
+            if (valor.ValorLiquidado.HasValue || serializer.NullValueHandling != NullValueHandling.Ignore)
             {
                 writer.WritePropertyName("valorLiquidado");
                 writer.WriteValue(valor.ValorLiquidado.HasValue ? valor.ValorLiquidado.Value.ToString("F2", CultureInfo.InvariantCulture) : null);
@@ -201,7 +201,7 @@ namespace DraroLix.Solutions.Primitives.Json.Converters
                     return;
                 }
 
-                var encode = ((decimal)value).ToString("F2").Replace(",", ".");
+                var encode = Convert.ToDecimal(value).ToString("F2").Replace(",", ".");
                 writer.WriteValue(encode);
             }
             catch (Exception ex)

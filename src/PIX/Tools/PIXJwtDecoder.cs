@@ -106,6 +106,10 @@ namespace DraroLix.Solutions.Primitives.PIX.Tools
                 {
                     return PixCobPayload.Concluida;
                 }
+                else if (!response.IsSuccessStatusCode)
+                {
+                    ThrowException(response, jwt);
+                }
 
 
                 if (string.IsNullOrWhiteSpace(jwt))
