@@ -113,9 +113,10 @@ public class BilletTests
     }
 
     [Fact]
-    public void AddressHtmlEncodesItsText() =>
-        Assert.Equal("Rua &lt;b&gt;, 1<br />Centro - Cidade/SP - 12345-678",
-            new Endereco { Logradouro = "Rua <b>", Numero = "1", Bairro = "Centro", Cidade = "Cidade", UF = "SP", CEP = "12345-678" }.ToHtml());
+    public void PayerHtmlEncodesItsText() =>
+        Assert.Equal("A &amp; B - 52998224725<br>Rua &lt;b&gt;, 1<br />Centro - Cidade/SP - 12345-678" + Environment.NewLine,
+            FichaAceite.Models.FichaAceite.ToHtml(new Pagador { Nome = "A & B", Inscricao = "52998224725",
+                Endereco = new Endereco { Logradouro = "Rua <b>", Numero = "1", Bairro = "Centro", Cidade = "Cidade", UF = "SP", CEP = "12345-678" } }));
 
     [Fact]
     public void DateHelpersLoadUnderAnyCultureAndTakeNull()
