@@ -213,7 +213,7 @@ namespace DraroLix.Solutions.Primitives.FichaAceite.Models
             if (pagador == null)
                 return string.Empty;
 
-            var sb = new StringBuilder($"{System.Net.WebUtility.HtmlEncode(pagador.Nome)} - {System.Net.WebUtility.HtmlEncode(pagador.Inscricao)}");
+            var sb = new StringBuilder($"{WebUtility.HtmlEncode(pagador.Nome)} - {WebUtility.HtmlEncode(pagador.Inscricao)}");
 
             if (pagador.Endereco != null)
                 sb.AppendLine($"<br>{pagador.Endereco?.ToHtml()}");
