@@ -14,7 +14,7 @@ using DraroLix.Solutions.Primitives.CNAB.CNAB240.Contract;
 /// <b>Namespace: </b>DraroLix.Solutions.Primitives.CNAB.CNAB240.Pagamento.Registro.
 /// </para>
 /// <para>
-/// Arquivo: Agreguei_por_agora.cs.
+/// Arquivo: DetalhesDeSegmentoDePagamento.cs.
 /// </para>
 /// <para>
 /// Versao: 1.0.0.1.
