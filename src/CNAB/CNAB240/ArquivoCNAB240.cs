@@ -132,23 +132,22 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240
                 item.Totalize();
             }
 
-            ((TrailerDeArquivo)Trailer).Totalize(this);
+            Trailer.Totalize(this);
         }
 
         /// <summary>
-        /// Header and lot are skipped when null, but Trailer is cast before the null check, so it
-        /// must be a TrailerDeArquivo.
+        /// Header, lot and Trailer are each skipped when null.
         /// </summary>
         private void Validate()
         {
             Header?.Validate();
 
-            foreach (var item in ((IList<ILote>)this.Lotes).OrderBy(l => l?.Header?.Controle?.Lote))
+            foreach (var item in this.Lotes.OrderBy(l => l?.Header?.Controle?.Lote))
             {
                 item?.Validate();
             }
 
-            ((TrailerDeArquivo)Trailer)?.Validate();
+            Trailer?.Validate();
         }
         #endregion Private Methods
 
@@ -287,7 +286,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240
                                 // Lots are looked up by lot number for the detail lines that
                                 // follow. A repeated number replaces the entry here, but both lots
                                 // stay in Lotes.
-                                lotes[(int)controle.Lote] = loteDeCobranca;
+                                lotes[controle.Lote] = loteDeCobranca;
                                 retorno.Lotes.Add(loteDeCobranca);
                             }
                             else if (servico == TipoDeServico.ConciliacaoBancaria)
@@ -298,7 +297,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240
                                     Registros = new List<IRegistroDetalhe>(),
                                 };
 
-                                lotes[(int)controle.Lote] = loteDeExtrato;
+                                lotes[controle.Lote] = loteDeExtrato;
                                 retorno.Lotes.Add(loteDeExtrato);
                             }
                             else
@@ -309,7 +308,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240
                                     Registros = new List<IRegistroDetalhe>(),
                                 };
 
-                                lotes[(int)controle.Lote] = loteDePagamento;
+                                lotes[controle.Lote] = loteDePagamento;
                                 retorno.Lotes.Add(loteDePagamento);
                             }
                             break;
@@ -347,51 +346,51 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240
                                 case 'A':
                                     // A detail line whose lot number has no lot header above it
                                     // throws KeyNotFoundException.
-                                    lotes[(int)controle.Lote].Registros.Add(new DetalheSegmentoA(controle, linha));
+                                    lotes[controle.Lote].Registros.Add(new DetalheSegmentoA(controle, linha));
                                     break;
 
                                 case 'B':
-                                    lotes[(int)controle.Lote].Registros.Add(new DetalheSegmentoB(controle, linha));
+                                    lotes[controle.Lote].Registros.Add(new DetalheSegmentoB(controle, linha));
                                     break;
 
                                 case 'C':
-                                    lotes[(int)controle.Lote].Registros.Add(new DetalheSegmentoC(controle, linha));
+                                    lotes[controle.Lote].Registros.Add(new DetalheSegmentoC(controle, linha));
                                     break;
 
                                 case 'J':
-                                    lotes[(int)controle.Lote].Registros.Add(new DetalheSegmentoJ(controle, linha));
+                                    lotes[controle.Lote].Registros.Add(new DetalheSegmentoJ(controle, linha));
                                     break;
 
                                 case 'E':
-                                    lotes[(int)controle.Lote].Registros.Add(new DetalheSegmentoE(controle, linha));
+                                    lotes[controle.Lote].Registros.Add(new DetalheSegmentoE(controle, linha));
                                     break;
 
                                 case 'G':
-                                    lotes[(int)controle.Lote].Registros.Add(new DetalheSegmentoG(controle, linha));
+                                    lotes[controle.Lote].Registros.Add(new DetalheSegmentoG(controle, linha));
                                     break;
 
                                 case 'H':
-                                    lotes[(int)controle.Lote].Registros.Add(new DetalheSegmentoH(controle, linha));
+                                    lotes[controle.Lote].Registros.Add(new DetalheSegmentoH(controle, linha));
                                     break;
 
                                 case 'T':
-                                    lotes[(int)controle.Lote].Registros.Add(new DetalheSegmentoT(controle, linha));
+                                    lotes[controle.Lote].Registros.Add(new DetalheSegmentoT(controle, linha));
                                     break;
 
                                 case 'U':
-                                    lotes[(int)controle.Lote].Registros.Add(new DetalheSegmentoU(controle, linha));
+                                    lotes[controle.Lote].Registros.Add(new DetalheSegmentoU(controle, linha));
                                     break;
 
                                 case 'P':
-                                    lotes[(int)controle.Lote].Registros.Add(new DetalheSegmentoP(controle, linha));
+                                    lotes[controle.Lote].Registros.Add(new DetalheSegmentoP(controle, linha));
                                     break;
 
                                 case 'Q':
-                                    lotes[(int)controle.Lote].Registros.Add(new DetalheSegmentoQ(controle, linha));
+                                    lotes[controle.Lote].Registros.Add(new DetalheSegmentoQ(controle, linha));
                                     break;
 
                                 case 'Y':
-                                    lotes[(int)controle.Lote].Registros.Add(new DetalheSegmentoY(controle, linha));
+                                    lotes[controle.Lote].Registros.Add(new DetalheSegmentoY(controle, linha));
                                     break;
 
                                 default:
@@ -404,7 +403,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240
                             // A lot trailer goes on the lot its number names, read with the
                             // trailer layout of that lot's kind. A trailer whose lot number has no
                             // lot header above it throws KeyNotFoundException.
-                            var lote = lotes[(int)controle.Lote];
+                            var lote = lotes[controle.Lote];
 
                             if (lote is LoteDeTitulosEmCobranca)
                             {
