@@ -26,7 +26,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Abstractions
         public virtual TTrailer Trailer { set; get; }
 
         /// <inheritdoc cref="ILote.Trailer"/>
-        IRegistroTrailerDeLote ILote.Trailer { get => Trailer; set => Trailer = value is TTrailer header ? header : throw new InvalidOperationException($"{value.GetType().FullName} não é conversível em {typeof(TTrailer).FullName}."); }
+        IRegistroTrailerDeLote ILote.Trailer { get => Trailer; set => Trailer = value is TTrailer trailer ? trailer : throw new InvalidOperationException($"{value.GetType().FullName} não é conversível em {typeof(TTrailer).FullName}."); }
 
         /// <inheritdoc/>
         public LoteBase()
