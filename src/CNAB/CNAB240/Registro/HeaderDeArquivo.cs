@@ -97,27 +97,27 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Registro
         public HeaderDeArquivo(Controle controle, string linha)
             : base(controle)
         {
-            string[] b;
+            string[] campos;
 
             // For Sicoob the file section takes 29 characters and the bank-reserved area takes 20,
             // instead of 30 and 19. Both layouts still add up to 240: 8+9+85+30+10+30+19+20+29.
             if (Controle.Banco == Banco.Sicoob)
-                b = linha.Split(8, 9, 85, 30, 10, 29, 20, 20, 29);
+                campos = linha.Split(8, 9, 85, 30, 10, 29, 20, 20, 29);
             else
-                b = linha.Split(8, 9, 85, 30, 10, 30, 19, 20, 29);
+                campos = linha.Split(8, 9, 85, 30, 10, 30, 19, 20, 29);
 
             // Index 0 is the 8-character control prefix, already held by the base. Parsing starts
             // at index 1.
-            Brancos1 = b[1];
-            Empresa = new Empresa85(b[2]);
-            NomeDoBanco = b[3];
-            Van = b[4];
+            Brancos1 = campos[1];
+            Empresa = new Empresa85(campos[2]);
+            NomeDoBanco = campos[3];
+            Van = campos[4];
             // The controle is passed on so the file section can apply the same bank-specific
             // reading.
-            Arquivo = new CampoArquivo(b[5], controle);
-            ReservadoBanco = b[6];
-            ReservadoEmpresa = b[7];
-            ObservacoesBancarias = b[8];
+            Arquivo = new CampoArquivo(campos[5], controle);
+            ReservadoBanco = campos[6];
+            ReservadoEmpresa = campos[7];
+            ObservacoesBancarias = campos[8];
         }
 
         /// <summary>
