@@ -145,7 +145,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
             return base.GetLine() + Servico?.ToString() +
                    ContaCorrente?.ToString() +
                    NossoNumero.Format(20) +
-                   ((Enum)Carteira).Format(1) +
+                   Carteira.Format(1) +
                    NumeroDoDocumento.Format(15) +
                    Vencimento.FormatDate8()
                    + ValorDoTitulo.Format(13, 2)
@@ -153,7 +153,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
                    AgenciaCobradoraOuRecebedora.Format(5) +
                    DV.Format(1) +
                    UsoDaEmpresa.Format(25) +
-                   ((Enum)CodigoDaMoeda).Format(2) +
+                   CodigoDaMoeda.Format(2) +
                    Sacado?.ToString() +
                    NumeroDoContrato.Format(10) +
                    ValorDaTarifaCustas.Format(13, 2) +
@@ -175,9 +175,9 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
 
             NossoNumero.ValidateMaxLength(20, nameof(NossoNumero));
 
-            ((Enum)Carteira).ValidateMaxLength(1, nameof(Carteira));
+            Carteira.ValidateMaxLength(1, nameof(Carteira));
 
-            ((Enum)Carteira).ValidateValue(nameof(Carteira), true);
+            Carteira.ValidateValue(nameof(Carteira), true);
 
             NumeroDoDocumento.ValidateMaxLength(15, nameof(NumeroDoDocumento));
 
@@ -193,9 +193,9 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
 
             UsoDaEmpresa.ValidateMaxLength(25, nameof(UsoDaEmpresa));
 
-            ((Enum)CodigoDaMoeda).ValidateMaxLength(2, nameof(CodigoDaMoeda));
+            CodigoDaMoeda.ValidateMaxLength(2, nameof(CodigoDaMoeda));
 
-            ((Enum)CodigoDaMoeda).ValidateValue(nameof(CodigoDaMoeda), true);
+            CodigoDaMoeda.ValidateValue(nameof(CodigoDaMoeda), true);
 
             Sacado?.Validate();
 
