@@ -79,7 +79,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
 			line += LayoutDoArquivo.Format(3) +
 				Densidade.Format(5);
 
-			return line.ToString();
+			return line;
 		}
 
 		/// <inheritdoc />
