@@ -16,7 +16,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
         {
             // The number comes before the date on the line, although the properties are declared
             // the other way round.
-            var parts = substring.Split(8, 8).ToArray();
+            var parts = substring.Split(8, 8);
 
             NumeroRemessaOuRetorno = parts[0].ToInt();
 

@@ -22,7 +22,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
         {
             // Registration 15, agreement 20 and account 20 give the 55 columns that Validate
             // checks.
-            var parts = substring.Split(15, 20, 20).ToArray();
+            var parts = substring.Split(15, 20, 20);
 
             Inscricao = new Inscricao15(parts[0]);
 

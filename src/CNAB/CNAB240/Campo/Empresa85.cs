@@ -26,7 +26,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
         public Empresa85(string substring) : base()
         {
             // Same layout as Empresa55, with a 30-column name added at the end, for 85 columns.
-            var parts = substring.Split(15, 20, 20, 30).ToArray();
+            var parts = substring.Split(15, 20, 20, 30);
 
             Inscricao = new Inscricao15(parts[0]);
 

@@ -24,7 +24,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
         {
             // This differs from Empresa85 only by the 16-column registration (Inscricao16), so the
             // total becomes 86.
-            var parts = substring.Split(16, 20, 20, 30).ToArray();
+            var parts = substring.Split(16, 20, 20, 30);
 
             Inscricao = new Inscricao16(parts[0]);
 

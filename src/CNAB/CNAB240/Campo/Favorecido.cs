@@ -41,7 +41,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
         {
             // Registration 15, street 30, number 5, complement 15, district 15, city 20, postal
             // code 5+3 and state 2 give 110.
-            var parts = substring.Split(15, 30, 5, 15, 15, 20, 5, 3, 2).ToArray();
+            var parts = substring.Split(15, 30, 5, 15, 15, 20, 5, 3, 2);
 
             Inscricao = new Inscricao15(parts[0]);
 

@@ -18,7 +18,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
         {
             // One column for the type, then a 14-column number kept as text, so leading zeros and
             // non-digits survive a round trip.
-            var parts = substring.Split(1, 14).ToArray();
+            var parts = substring.Split(1, 14);
 
             Tipo = parts[0].ToEnumOrDefault<TipoDeInscricao>();
 

@@ -17,7 +17,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
 
         public Inscricao16(string substring) : base()
         {
-            var parts = substring.Split(1, 15).ToArray();
+            var parts = substring.Split(1, 15);
 
             Tipo = parts[0].ToEnumOrDefault<TipoDeInscricao>();
 

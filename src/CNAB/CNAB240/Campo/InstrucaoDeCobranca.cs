@@ -15,7 +15,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Campo
         {
             // Two 2-column instruction codes are kept as text, so a code like "01" keeps its
             // leading zero.
-            var parts = substring.Split(2, 2).ToArray();
+            var parts = substring.Split(2, 2);
 
             PrimeiraInstrucao = parts[0];
 
