@@ -98,10 +98,10 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB240.Cobranca.Registro
         }
 
         /// <summary>
-        /// This hides the base Servico with the concrete type so that callers can set the movement.
+        /// Servico has the concrete type so that callers can set the movement.
         /// The explicit interface member below exposes the same object.
         /// </summary>
-        public new ServicoDoDetalheComMovimentoRemessa Servico { get; set; }
+        public ServicoDoDetalheComMovimentoRemessa Servico { get; set; }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ICampoServico Contract.IRegistroDetalhe.Servico => Servico;
