@@ -88,16 +88,16 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Retorno
         }
 
         /// <summary>
-        /// Throws InvalidCastException if the occurrence code at pi[10] is not one of the codes
+        /// Throws InvalidCastException if the occurrence code at partes[10] is not one of the codes
         /// listed above.
         /// </summary>
         public Detalhe1Santander(string linha)
         {
-            // These widths add up to exactly 400, so pi[n] is the n-th fixed-width field of the
-            // line. For example, pi[10] covers columns 109-110 (1+2+14+4+8+8+25+8+37+1 = 108
+            // These widths add up to exactly 400, so partes[n] is the n-th fixed-width field of the
+            // line. For example, partes[10] covers columns 109-110 (1+2+14+4+8+8+25+8+37+1 = 108
             // columns come before it). Changing one width shifts every later index, so the
             // assignments below must be updated along with it.
-            var pi = Extensions.Split(
+            var partes = Extensions.Split(
                 linha,
                 new[]
                 {
@@ -120,48 +120,48 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Retorno
             Tipo = TipoDeRegistro400.Detalhe1OuTransacao1;
             Zeros1 = 0;
             Zeros2 = 0;
-            TipoInscricao = pi[1].ToEnum<DraroLix.Solutions.Primitives.Enumerations.TipoDeInscricao>();
-            Inscricao = pi[2].ToLong();
-            Agencia = pi[3].ToShort();
-            Conta = pi[4].ToInt();
-            UsoDaEmpresa = pi[6];
-            NossoNumero1 = pi[7].ToInt();
-            NossoNumero2 = pi[13].ToInt();
-            NossoNumero3 = pi[7].ToInt();
-            Brancos1 = pi[8];
-            CodigoCarteira = pi[9].ToChar();
-            NumeroCarteira = pi[9].ToShort();
-            InstrucaoCanceladaOuComplementoDaOcorrencia = pi[10].ToShort();
+            TipoInscricao = partes[1].ToEnum<DraroLix.Solutions.Primitives.Enumerations.TipoDeInscricao>();
+            Inscricao = partes[2].ToLong();
+            Agencia = partes[3].ToShort();
+            Conta = partes[4].ToInt();
+            UsoDaEmpresa = partes[6];
+            NossoNumero1 = partes[7].ToInt();
+            NossoNumero2 = partes[13].ToInt();
+            NossoNumero3 = partes[7].ToInt();
+            Brancos1 = partes[8];
+            CodigoCarteira = partes[9].ToChar();
+            NumeroCarteira = partes[9].ToShort();
+            InstrucaoCanceladaOuComplementoDaOcorrencia = partes[10].ToShort();
             // The same two columns also feed InstrucaoCanceladaOuComplementoDaOcorrencia as a
             // number. Here they go through the mapping, which can throw.
-            Ocorrencia = ToCodigoDeOcorrenciaDeRetorno(pi[10]);
+            Ocorrencia = ToCodigoDeOcorrenciaDeRetorno(partes[10]);
             // If the date does not parse, GetValueOrDefault stores default(DateTime) instead of
             // failing. The other dates stay nullable.
-            DataOcorrencia = pi[11].ToDate(false).GetValueOrDefault();
-            NumeroDocumento = pi[12].Trim();
-            Mensagem = pi[15];
-            Brancos2 = pi[18];
-            DataVencimento = pi[19].ToDate(false);
+            DataOcorrencia = partes[11].ToDate(false).GetValueOrDefault();
+            NumeroDocumento = partes[12].Trim();
+            Mensagem = partes[15];
+            Brancos2 = partes[18];
+            DataVencimento = partes[19].ToDate(false);
             // Amount fields are read with two implied decimals, so "0000000012345" becomes 123.45.
-            ValorNominal = pi[20].ToDecimal(2);
-            ValorPrincipal = pi[20].ToDecimal(2);
-            Banco = pi[21].ToEnum<DraroLix.Solutions.Primitives.Enumerations.Banco>();
-            AgenciaCobradora = pi[22].ToInt();
-            ValorDespesaCobranca = pi[24].ToDecimal(2);
-            ValorIOF = pi[27].ToDecimal(2);
-            ValorAbatimento = pi[28].ToDecimal(2);
-            ValorDescontos = pi[29].ToDecimal(2);
-            ValorTotalRecebido = pi[30].ToDecimal(2);
-            ValorJurosMoraMulta = pi[31].ToDecimal(2);
-            ValorOutrosCreditos = pi[32].ToDecimal(2);
-            Brancos3 = pi[33];
-            Brancos4 = pi[35];
-            DataCredito = pi[36].ToDate(false);
-            Nome = pi[37];
-            Brancos5 = pi[44];
-            Brancos6 = pi[47];
-            NumeroSequenciaArquivo = pi[48].ToInt();
-            NumeroSequencialDoRegistroNoArquivo = pi[49].ToInt();
+            ValorNominal = partes[20].ToDecimal(2);
+            ValorPrincipal = partes[20].ToDecimal(2);
+            Banco = partes[21].ToEnum<DraroLix.Solutions.Primitives.Enumerations.Banco>();
+            AgenciaCobradora = partes[22].ToInt();
+            ValorDespesaCobranca = partes[24].ToDecimal(2);
+            ValorIOF = partes[27].ToDecimal(2);
+            ValorAbatimento = partes[28].ToDecimal(2);
+            ValorDescontos = partes[29].ToDecimal(2);
+            ValorTotalRecebido = partes[30].ToDecimal(2);
+            ValorJurosMoraMulta = partes[31].ToDecimal(2);
+            ValorOutrosCreditos = partes[32].ToDecimal(2);
+            Brancos3 = partes[33];
+            Brancos4 = partes[35];
+            DataCredito = partes[36].ToDate(false);
+            Nome = partes[37];
+            Brancos5 = partes[44];
+            Brancos6 = partes[47];
+            NumeroSequenciaArquivo = partes[48].ToInt();
+            NumeroSequencialDoRegistroNoArquivo = partes[49].ToInt();
         }
     }
 }

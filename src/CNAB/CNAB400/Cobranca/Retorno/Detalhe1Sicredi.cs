@@ -103,7 +103,7 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Retorno
         /// Maps the one-letter document type. A blank or unlisted letter throws, so a line without
         /// a type cannot be read.
         /// </summary>
-        private TipoDeEspecieDoTitulo? ToDeEspecieDoTitulo(string value)
+        private TipoDeEspecieDoTitulo? ToTipoDeEspecieDoTitulo(string value)
         {
             switch (value)
             {
@@ -135,14 +135,14 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Retorno
         }
 
         /// <summary>
-        /// Throws InvalidCastException if the occurrence code (pi[10]) or document type (pi[17])
+        /// Throws InvalidCastException if the occurrence code (partes[10]) or document type (partes[17])
         /// has no mapping.
         /// </summary>
         public Detalhe1Sicredi(string linha)
         {
             // These widths add up to exactly 400. Index n is the n-th field, so changing a width
             // shifts every later index used below.
-            var pi = Extensions.Split(
+            var partes = Extensions.Split(
                 linha,
                 new[]
                 {
@@ -153,42 +153,42 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Retorno
             Tipo = TipoDeRegistro400.Detalhe1OuTransacao1;
             // The value read here is replaced by ' ' further down, so the record always ends up
             // with a blank carteira code.
-            CodigoCarteira = pi[1].ToChar();
+            CodigoCarteira = partes[1].ToChar();
             Brancos1 = null;
-            BoletoDDA = ToBoletoDDA(pi[6]);
+            BoletoDDA = ToBoletoDDA(partes[6]);
             Brancos2 = null;
-            NossoNumero1 = pi[8].ToInt();
-            NossoNumero2 = pi[8].ToInt();
-            NossoNumero3 = pi[8].ToInt();
+            NossoNumero1 = partes[8].ToInt();
+            NossoNumero2 = partes[8].ToInt();
+            NossoNumero3 = partes[8].ToInt();
             Brancos3 = null;
-            Ocorrencia = ToCodigoDeOcorrenciaDeRetorno(pi[10]);
+            Ocorrencia = ToCodigoDeOcorrenciaDeRetorno(partes[10]);
             // An unparseable date becomes default(DateTime) rather than an error.
-            DataOcorrencia = pi[11].ToDate(false).GetValueOrDefault();
-            NumeroDocumento = pi[12].Trim();
-            Brancos4 = pi[13];
-            DataVencimento = pi[14].ToDate(false);
-            ValorNominal = pi[15].ToDecimal(2);
-            ValorPrincipal = pi[15].ToDecimal(2);
-            Brancos5 = pi[16];
-            Especie = ToDeEspecieDoTitulo(pi[17]);
-            ValorDespesaCobranca = pi[18].ToDecimal(2);
-            ValorDespesaProtesto = pi[19].ToDecimal(2);
-            Brancos6 = pi[20];
-            ValorAbatimento = pi[21].ToDecimal(2);
-            ValorDescontos = pi[22].ToDecimal(2);
-            ValorTotalRecebido = pi[23].ToDecimal(2);
+            DataOcorrencia = partes[11].ToDate(false).GetValueOrDefault();
+            NumeroDocumento = partes[12].Trim();
+            Brancos4 = partes[13];
+            DataVencimento = partes[14].ToDate(false);
+            ValorNominal = partes[15].ToDecimal(2);
+            ValorPrincipal = partes[15].ToDecimal(2);
+            Brancos5 = partes[16];
+            Especie = ToTipoDeEspecieDoTitulo(partes[17]);
+            ValorDespesaCobranca = partes[18].ToDecimal(2);
+            ValorDespesaProtesto = partes[19].ToDecimal(2);
+            Brancos6 = partes[20];
+            ValorAbatimento = partes[21].ToDecimal(2);
+            ValorDescontos = partes[22].ToDecimal(2);
+            ValorTotalRecebido = partes[23].ToDecimal(2);
             // The record has one field for interest and fine, so the two 13-column amounts at
-            // pi[24] and pi[25] are added together. For example, 1.50 + 2.00 gives 3.50.
-            ValorJurosMoraMulta = pi[24].ToDecimal(2);
-            ValorJurosMoraMulta += pi[25].ToDecimal(2);
-            Brancos7 = pi[26];
-            Brancos8 = pi[28];
+            // partes[24] and partes[25] are added together. For example, 1.50 + 2.00 gives 3.50.
+            ValorJurosMoraMulta = partes[24].ToDecimal(2);
+            ValorJurosMoraMulta += partes[25].ToDecimal(2);
+            Brancos7 = partes[26];
+            Brancos8 = partes[28];
             // The reason text is trimmed before the conversion, so a field that is all spaces
             // becomes an empty string.
-            MotivoOcorrencia = (Ocorrencias)pi[29].Trim();
-            DataCredito = pi[30].ToDate(false);
-            Brancos9 = pi[31];
-            NumeroSequencialDoRegistroNoArquivo = pi[32].ToInt();
+            MotivoOcorrencia = (Ocorrencias)partes[29].Trim();
+            DataCredito = partes[30].ToDate(false);
+            Brancos9 = partes[31];
+            NumeroSequencialDoRegistroNoArquivo = partes[32].ToInt();
             // From here on, these fields are not present in this layout and get fixed values.
             // Banco is always Sicredi and TipoInscricao is always CPF.
             Inscricao = 0;
