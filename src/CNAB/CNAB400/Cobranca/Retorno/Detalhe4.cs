@@ -471,61 +471,61 @@ public class Detalhe4 : DetalheRetornoBase
     protected override void Armazenar111a394(string part)
     {
         // Widths add up to 284 characters, covering columns 111 to 394: 2 + 13 + 7 × (4 + 7 + 1 +
-        // 13 + 10) + 23 + 1. Each group of five widths is one split, so match[2..6] is split 1 and
-        // match[32..36] is split 7. Changing a width shifts every later index.
-        var match = part.Split(new Int32[] { 2, 13, 4, 7, 1, 13, 10, 4, 7, 1, 13, 10, 4, 7, 1, 13, 10, 4, 7, 1, 13, 10, 4, 7, 1, 13, 10, 4, 7, 1, 13, 10, 4, 7, 1, 13, 10, 23, 1 });
-        SequenciaTipo4 = match[0].ToByte();
+        // 13 + 10) + 23 + 1. Each group of five widths is one split, so partes[2..6] is split 1 and
+        // partes[32..36] is split 7. Changing a width shifts every later index.
+        var partes = part.Split(new Int32[] { 2, 13, 4, 7, 1, 13, 10, 4, 7, 1, 13, 10, 4, 7, 1, 13, 10, 4, 7, 1, 13, 10, 4, 7, 1, 13, 10, 4, 7, 1, 13, 10, 4, 7, 1, 13, 10, 23, 1 });
+        SequenciaTipo4 = partes[0].ToByte();
         // Amounts have two implied decimal places, so "0000000012345" reads as 123.45. The same
         // decimal-count argument is used for every value and charges field below.
-        ValorDoTitulo = match[1].ToDecimal(2);
-        Agencia1 = match[2].ToShort();
-        Conta1 = match[3].ToInt();
+        ValorDoTitulo = partes[1].ToDecimal(2);
+        Agencia1 = partes[2].ToShort();
+        Conta1 = partes[3].ToInt();
         // A split that was not sent comes back as zeros, so zero here means the split is unused,
         // not branch or account 0.
-        DAC1 = match[4].ToByte();
-        Valor1 = match[5].ToDecimal(2);
-        ValorEncargos1 = match[6].ToDecimal(2);
+        DAC1 = partes[4].ToByte();
+        Valor1 = partes[5].ToDecimal(2);
+        ValorEncargos1 = partes[6].ToDecimal(2);
 
-        Agencia2 = match[7].ToShort();
-        Conta2 = match[8].ToInt();
-        DAC2 = match[9].ToByte();
-        Valor2 = match[10].ToDecimal(2);
-        ValorEncargos2 = match[11].ToDecimal(2);
+        Agencia2 = partes[7].ToShort();
+        Conta2 = partes[8].ToInt();
+        DAC2 = partes[9].ToByte();
+        Valor2 = partes[10].ToDecimal(2);
+        ValorEncargos2 = partes[11].ToDecimal(2);
 
-        Agencia3 = match[12].ToShort();
-        Conta3 = match[13].ToInt();
-        DAC3 = match[14].ToByte();
-        Valor3 = match[15].ToDecimal(2);
-        ValorEncargos3 = match[16].ToDecimal(2);
+        Agencia3 = partes[12].ToShort();
+        Conta3 = partes[13].ToInt();
+        DAC3 = partes[14].ToByte();
+        Valor3 = partes[15].ToDecimal(2);
+        ValorEncargos3 = partes[16].ToDecimal(2);
 
-        Agencia4 = match[17].ToShort();
-        Conta4 = match[18].ToInt();
-        DAC4 = match[19].ToByte();
-        Valor4 = match[20].ToDecimal(2);
-        ValorEncargos4 = match[21].ToDecimal(2);
+        Agencia4 = partes[17].ToShort();
+        Conta4 = partes[18].ToInt();
+        DAC4 = partes[19].ToByte();
+        Valor4 = partes[20].ToDecimal(2);
+        ValorEncargos4 = partes[21].ToDecimal(2);
 
-        Agencia5 = match[22].ToShort();
-        Conta5 = match[23].ToInt();
-        DAC5 = match[24].ToByte();
-        Valor5 = match[25].ToDecimal(2);
-        ValorEncargos5 = match[26].ToDecimal(2);
+        Agencia5 = partes[22].ToShort();
+        Conta5 = partes[23].ToInt();
+        DAC5 = partes[24].ToByte();
+        Valor5 = partes[25].ToDecimal(2);
+        ValorEncargos5 = partes[26].ToDecimal(2);
 
-        Agencia6 = match[27].ToShort();
-        Conta6 = match[28].ToInt();
-        DAC6 = match[29].ToByte();
-        Valor6 = match[30].ToDecimal(2);
-        ValorEncargos6 = match[31].ToDecimal(2);
+        Agencia6 = partes[27].ToShort();
+        Conta6 = partes[28].ToInt();
+        DAC6 = partes[29].ToByte();
+        Valor6 = partes[30].ToDecimal(2);
+        ValorEncargos6 = partes[31].ToDecimal(2);
 
-        Agencia7 = match[32].ToShort();
-        Conta7 = match[33].ToInt();
-        DAC7 = match[34].ToByte();
-        Valor7 = match[35].ToDecimal(2);
-        ValorEncargos7 = match[36].ToDecimal(2);
+        Agencia7 = partes[32].ToShort();
+        Conta7 = partes[33].ToInt();
+        DAC7 = partes[34].ToByte();
+        Valor7 = partes[35].ToDecimal(2);
+        ValorEncargos7 = partes[36].ToDecimal(2);
 
-        Brancos4 = match[37];
+        Brancos4 = partes[37];
         // Column 394 holds the value type: V for an amount in reais, P for a percentage. It
         // decides how Valor1..Valor7 are to be read.
-        TipoValor = match[38].ToEnum<TipoDeValor>();
+        TipoValor = partes[38].ToEnum<TipoDeValor>();
     }
 
     /// <summary>

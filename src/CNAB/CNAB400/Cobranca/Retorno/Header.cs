@@ -43,17 +43,17 @@ public class Header : HeaderBase
         UnidadeDensidade = "BPI";
         NumeroSequencialDoRegistroNoArquivo = 1;
 
-        // Widths add up to 400. match[0] is the 100 columns already parsed by the base constructor
+        // Widths add up to 400. partes[0] is the 100 columns already parsed by the base constructor
         // and is not read here.
-        var match = linha.Split(new int[] { 100, 5, 3, 5, 6, 275, 6 });
+        var partes = linha.Split(new int[] { 100, 5, 3, 5, 6, 275, 6 });
 
-        Densidade = match[1].ToInt();
-        UnidadeDensidade = match[2];
-        Numero = match[3].ToInt();
+        Densidade = partes[1].ToInt();
+        UnidadeDensidade = partes[2];
+        Numero = partes[3].ToInt();
         // An unreadable credit date gives the default DateTime instead of throwing.
-        DataCredito = match[4].ToDate().GetValueOrDefault();
-        BrancosRetorno = match[5];
-        NumeroSequencialDoRegistroNoArquivo = match[6].ToInt();
+        DataCredito = partes[4].ToDate().GetValueOrDefault();
+        BrancosRetorno = partes[5];
+        NumeroSequencialDoRegistroNoArquivo = partes[6].ToInt();
     }
 
     public override string MontarLinha()
