@@ -65,7 +65,7 @@ namespace DraroLix.Solutions.Primitives.ThirdParties
                 }
             };
 
-            var loteDde = new LoteDeVarreduraDDA
+            var loteDDA = new LoteDeVarreduraDDA
             {
                 Header = new HeaderDeLoteVarreduraDDA
                 {
@@ -96,7 +96,7 @@ namespace DraroLix.Solutions.Primitives.ThirdParties
                     Lote = 0,
                     Registro = TipoDeRegistro240.RegistrosDeDetalhe
                 };
-                loteDde.Registros.Add(linha);
+                loteDDA.Registros.Add(linha);
             }
 
             return new ArquivoCNAB240()
@@ -142,7 +142,7 @@ namespace DraroLix.Solutions.Primitives.ThirdParties
                 Trailer = NewTrailer(banco, lines),
                 Lotes = new List<ILote>
                 {
-                    loteDde
+                    loteDDA
                 }
             };
         }

@@ -11,7 +11,7 @@ namespace DraroLix.Solutions.Primitives.ThirdParties.Itau
             var campos = line.Split([3, 4, 1, 5, 1, 1, 2, 3, 1, 1, 4, 10, 25, 1, 15, 30, 8, 15, 15, 2, 15, 5, 1, 10, 1, 2, 8, 15, 1, 8, 15, 1, 2, 8, 1]);
             var banco = Unimake.UConvert.ToEnum<Enumerations.Banco>(campos[7], true, true);
 
-            var varreduraLine = new VarreduraLine
+            return new VarreduraLine
             {
                 CodigoBanco = banco,
                 NomeBanco = banco.GetDescription(),
@@ -52,8 +52,6 @@ namespace DraroLix.Solutions.Primitives.ThirdParties.Itau
                 ValorPercentualMulta = 0,
                 CodigoDeMovimento = campos[6].ToEnumOrDefault<Enumerations.CNAB.CodigoDeMovimento>(),
             };
-
-            return varreduraLine;
         }
 
         private static void PrepareH(VarreduraLine varreduraLine, string line)
@@ -191,8 +189,8 @@ namespace DraroLix.Solutions.Primitives.ThirdParties.Itau
             var lines = new List<VarreduraLine>();
             foreach (var line in content)
             {
-                var v = line[13];
-                switch (v)
+                var segmento = line[13];
+                switch (segmento)
                 {
                     case 'G':
                         lines.Add(current = PrepareG(line));
@@ -203,7 +201,7 @@ namespace DraroLix.Solutions.Primitives.ThirdParties.Itau
                         break;
 
                     default:
-                        throw new NotImplementedException($"O segmento '{v}' não está implementado para arquivos de varredura.");
+                        throw new NotImplementedException($"O segmento '{segmento}' não está implementado para arquivos de varredura.");
                 }
             }
             return lines;
