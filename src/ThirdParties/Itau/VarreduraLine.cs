@@ -61,14 +61,12 @@ namespace DraroLix.Solutions.Primitives.ThirdParties.Itau
             varreduraLine.NomeSacado = campos[9].Trim();
             varreduraLine.TipoIdentificacaoSacado = campos[7].ToEnumOrDefault<Enumerations.TipoDeInscricao>();
             varreduraLine.IdentificacaoSacado = campos[8].TrimStart('0');
-            varreduraLine.NomeSacado = campos[9].Trim();
             varreduraLine.TipoDesconto2 = ToTipoDesconto(campos[10]);
             varreduraLine.DataDesconto2 = ToDateTime(campos[11]);
             varreduraLine.ValorPercentualDesconto2 = ToDecimal(campos[12]);
             varreduraLine.TipoDesconto3 = ToTipoDesconto(campos[13]);
             varreduraLine.DataDesconto3 = ToDateTime(campos[14]);
             varreduraLine.ValorPercentualDesconto3 = ToDecimal(campos[15]);
-            varreduraLine.ValorAbatimento = ToDecimal(campos[19]);
             varreduraLine.TipoMulta = ToTipoMulta(campos[16]);
             varreduraLine.DataMulta = ToDateTime(campos[17]);
             varreduraLine.ValorPercentualMulta = ToDecimal(campos[18]);

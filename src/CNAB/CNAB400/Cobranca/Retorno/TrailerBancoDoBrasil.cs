@@ -47,9 +47,6 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400.Cobranca.Retorno
 			QuantidadeTitulosCobrancaVinculada = parte[9].ToInt();
 			Servico = TipoDeServico.Cobranca;
 			Tipo = TipoDeRegistro400.Trailer;
-
-			Servico = TipoDeServico.Cobranca;
-			Tipo = TipoDeRegistro400.Trailer;
 			ValorTotalCobrancaDiretaEscritural = 0M;
 			// ToDecimal(2) treats the last two digits as cents, so "00000000012345" becomes
 			// 123.45.
