@@ -30,38 +30,38 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400
                     arquivo.Registros = new List<IRegistro>();
             }
 
-            foreach (var l in lines)
+            foreach (var linha in lines)
             {
                 // Only lines exactly 400 characters long after dropping a trailing carriage return
                 // are read; shorter, longer or blank lines are skipped silently.
-                if (l.Trim(new[] { '\r' }).Length != 400)
+                if (linha.Trim(new[] { '\r' }).Length != 400)
                     continue;
 
                 // Record types other than 0, 1, 2, 4, 5 and 9 are ignored; a second header or
                 // trailer replaces the earlier one.
-                switch (l[0])
+                switch (linha[0])
                 {
                     case '0':
-                        arquivo.Header = new Header(l);
+                        arquivo.Header = new Header(linha);
                         break;
                     case '1':
                         EnsureRegistros();
-                        arquivo.Registros.Add(new Detalhe1(l));
+                        arquivo.Registros.Add(new Detalhe1(linha));
                         break;
                     case '2':
                         EnsureRegistros();
-                        arquivo.Registros.Add(new Detalhe2ComplementoMulta(l));
+                        arquivo.Registros.Add(new Detalhe2ComplementoMulta(linha));
                         break;
                     case '4':
                         EnsureRegistros();
-                        arquivo.Registros.Add(new Detalhe4(l));
+                        arquivo.Registros.Add(new Detalhe4(linha));
                         break;
                     case '5':
                         EnsureRegistros();
-                        arquivo.Registros.Add(new Detalhe5CobrancaEmailOuDadosSacadorAvalista(l));
+                        arquivo.Registros.Add(new Detalhe5CobrancaEmailOuDadosSacadorAvalista(linha));
                         break;
                     case '9':
-                        arquivo.Trailer = new Trailer(l);
+                        arquivo.Trailer = new Trailer(linha);
                         break;
                 }
             }

@@ -40,46 +40,46 @@ namespace DraroLix.Solutions.Primitives.CNAB.CNAB400
                     arquivo.Registros = new List<IRegistro>();
             }
 
-            foreach (var l in lines)
+            foreach (var linha in lines)
             {
-                if (l.Trim(new[] { '\r' }).Length != 400)
+                if (linha.Trim(new[] { '\r' }).Length != 400)
                     continue;
 
-                switch (l[0])
+                switch (linha[0])
                 {
                     // The bank must be set before the header factory runs, and it applies to every
                     // later detail line, so a detail line that comes before the header is built
                     // without it.
                     case '0':
-                        arquivo.Banco = DefinirBanco(l);
-                        arquivo.Header = HeaderFactory.Build(arquivo, l);
+                        arquivo.Banco = DefinirBanco(linha);
+                        arquivo.Header = HeaderFactory.Build(arquivo, linha);
                         arquivo.Nome = arquivo.Header.NomeDaEmpresa;
                         break;
                     case '1':
                         EnsureRegistros();
                         // Positions 109 to 110 hold the occurrence code; codes 69 and 76 are read
                         // as a Transacao1 instead of a bank-specific detail.
-                        var codigo = l.Substring(108, 2);
+                        var codigo = linha.Substring(108, 2);
                         if (codigo == "69" || codigo == "76")
                         {
-                            arquivo.Registros.Add(new Transacao1(l));
+                            arquivo.Registros.Add(new Transacao1(linha));
                         }
                         else
                         {
-                            arquivo.Registros.Add(Detalhe1Factory.Build(arquivo, l));
+                            arquivo.Registros.Add(Detalhe1Factory.Build(arquivo, linha));
                         }
                         break;
                     case '4':
                         EnsureRegistros();
-                        arquivo.Registros.Add(new Detalhe4(l));
+                        arquivo.Registros.Add(new Detalhe4(linha));
                         break;
                     // Type 7 lines go through the same bank-specific detail factory as type 1.
                     case '7':
                         EnsureRegistros();
-                        arquivo.Registros.Add(Detalhe1Factory.Build(arquivo, l));
+                        arquivo.Registros.Add(Detalhe1Factory.Build(arquivo, linha));
                         break;
                     case '9':
-                        arquivo.Trailer = TrailerFactory.Build(arquivo, l);
+                        arquivo.Trailer = TrailerFactory.Build(arquivo, linha);
                         break;
                 }
             }
