@@ -11,7 +11,7 @@ namespace DraroLix.Solutions.Primitives.ThirdParties.Itau
             var campos = line.Split([3, 4, 1, 5, 1, 1, 2, 3, 1, 1, 4, 10, 25, 1, 15, 30, 8, 15, 15, 2, 15, 5, 1, 10, 1, 2, 8, 15, 1, 8, 15, 1, 2, 8, 1]);
             var banco = Unimake.UConvert.ToEnum<Enumerations.Banco>(campos[7], true, true);
 
-            var varreduraLine = new VarreduraLine
+            return new VarreduraLine
             {
                 CodigoBanco = banco,
                 NomeBanco = banco.GetDescription(),
@@ -52,8 +52,6 @@ namespace DraroLix.Solutions.Primitives.ThirdParties.Itau
                 ValorPercentualMulta = 0,
                 CodigoDeMovimento = campos[6].ToEnumOrDefault<Enumerations.CNAB.CodigoDeMovimento>(),
             };
-
-            return varreduraLine;
         }
 
         private static void PrepareH(VarreduraLine varreduraLine, string line)
@@ -63,14 +61,12 @@ namespace DraroLix.Solutions.Primitives.ThirdParties.Itau
             varreduraLine.NomeSacado = campos[9].Trim();
             varreduraLine.TipoIdentificacaoSacado = campos[7].ToEnumOrDefault<Enumerations.TipoDeInscricao>();
             varreduraLine.IdentificacaoSacado = campos[8].TrimStart('0');
-            varreduraLine.NomeSacado = campos[9].Trim();
             varreduraLine.TipoDesconto2 = ToTipoDesconto(campos[10]);
             varreduraLine.DataDesconto2 = ToDateTime(campos[11]);
             varreduraLine.ValorPercentualDesconto2 = ToDecimal(campos[12]);
             varreduraLine.TipoDesconto3 = ToTipoDesconto(campos[13]);
             varreduraLine.DataDesconto3 = ToDateTime(campos[14]);
             varreduraLine.ValorPercentualDesconto3 = ToDecimal(campos[15]);
-            varreduraLine.ValorAbatimento = ToDecimal(campos[19]);
             varreduraLine.TipoMulta = ToTipoMulta(campos[16]);
             varreduraLine.DataMulta = ToDateTime(campos[17]);
             varreduraLine.ValorPercentualMulta = ToDecimal(campos[18]);
@@ -191,8 +187,8 @@ namespace DraroLix.Solutions.Primitives.ThirdParties.Itau
             var lines = new List<VarreduraLine>();
             foreach (var line in content)
             {
-                var v = line[13];
-                switch (v)
+                var segmento = line[13];
+                switch (segmento)
                 {
                     case 'G':
                         lines.Add(current = PrepareG(line));
@@ -203,7 +199,7 @@ namespace DraroLix.Solutions.Primitives.ThirdParties.Itau
                         break;
 
                     default:
-                        throw new NotImplementedException($"O segmento '{v}' não está implementado para arquivos de varredura.");
+                        throw new NotImplementedException($"O segmento '{segmento}' não está implementado para arquivos de varredura.");
                 }
             }
             return lines;
