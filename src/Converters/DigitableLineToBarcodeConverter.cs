@@ -91,12 +91,12 @@ namespace DraroLix.Solutions.Primitives.Converters
         /// </summary>
         private static string ToBarcodeTributos(string digitableLine)
         {
-            var str1 = digitableLine.Substring(0, 11);
-            var str2 = digitableLine.Substring(12, 11);
-            var str3 = digitableLine.Substring(24, 11);
-            var str4 = digitableLine.Substring(36, 11);
+            var firstBlock = digitableLine.Substring(0, 11);
+            var secondBlock = digitableLine.Substring(12, 11);
+            var thirdBlock = digitableLine.Substring(24, 11);
+            var fourthBlock = digitableLine.Substring(36, 11);
 
-            return str1 + str2 + str3 + str4;
+            return firstBlock + secondBlock + thirdBlock + fourthBlock;
         }
 
         /// <summary>
