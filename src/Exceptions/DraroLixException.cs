@@ -18,7 +18,7 @@ namespace DraroLix.Solutions.Primitives.Exceptions
         /// Kept out of JSON serialization, so only the message and errors reach a serialized body.
         /// </summary>
         [JsonIgnore]
-        public int StatusCode { get; protected set; } = 400;
+        public int StatusCode { get; protected set; } = (int)BadRequest;
 
         public DraroLixException() : base() { }
         public DraroLixException(string message) : base(message) { }
