@@ -70,9 +70,9 @@ namespace DraroLix.Solutions.Primitives.Abstractions.Formatter
         {
             // Lines are joined with a space, so the last word of one line and the first word of
             // the next stay apart.
-            string str = lines.Join(" ");
+            string joinedText = lines.Join(" ");
             List<string> wrappedLines = [];
-            string[] words = str.Split([' '], System.StringSplitOptions.RemoveEmptyEntries);
+            string[] words = joinedText.Split([' '], System.StringSplitOptions.RemoveEmptyEntries);
             StringBuilder currentLine = new();
 
             // When every line already fits, the input lines are returned as they are and the
