@@ -39,15 +39,9 @@ namespace Microsoft.Extensions.DependencyInjection
 		{
 			try
 			{
-				IServiceCollection svc = Services;
-
 				// A new provider is built from the collection on every call, so scoped and
 				// singleton registrations are not shared between calls.
-				var sd = svc.BuildServiceProvider();
-
-				var result = sd.GetService(serviceType);
-
-				return result;
+				return Services.BuildServiceProvider().GetService(serviceType);
 			}
 			catch
 			{
