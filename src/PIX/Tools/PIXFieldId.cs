@@ -27,57 +27,57 @@ namespace DraroLix.Solutions.Primitives.PIX.Tools
         /// <summary>
         /// Identificador de exemplo para alterar o campo No. 62 do arquivo PIX (modelo de campo do documento adicional).
         /// </summary>
-        public static readonly PIXFieldId AdditionalDataFieldTemplate = (PIXFieldId)"62";
+        public static readonly PIXFieldId AdditionalDataFieldTemplate = "62";
 
         /// <summary>
         /// Identificador de exemplo para alterar o campo No. 58 do arquivo PIX (código do país).
         /// </summary>
-        public static readonly PIXFieldId CountryCode = (PIXFieldId)"58";
+        public static readonly PIXFieldId CountryCode = "58";
 
         /// <summary>
         /// Identificador de exemplo para alterar o campo No. 63 do arquivo PIX (CRC).
         /// </summary>
-        public static readonly PIXFieldId CRC = (PIXFieldId)"63";
+        public static readonly PIXFieldId CRC = "63";
 
         /// <summary>
         /// Identificador de exemplo para alterar o campo No. 26 do arquivo PIX (informações da conta do merchant).
         /// </summary>
-        public static readonly PIXFieldId MerchantAccountInformation = (PIXFieldId)"26";
+        public static readonly PIXFieldId MerchantAccountInformation = "26";
 
         /// <summary>
         /// Identificador de exemplo para alterar o campo No. 52 do arquivo PIX (categoria do merchant).
         /// </summary>
-        public static readonly PIXFieldId MerchantCategoryCode = (PIXFieldId)"52";
+        public static readonly PIXFieldId MerchantCategoryCode = "52";
 
         /// <summary>
         /// Identificador de exemplo para alterar o campo No. 60 do arquivo PIX (cidade do merchant).
         /// </summary>
-        public static readonly PIXFieldId MerchantCity = (PIXFieldId)"60";
+        public static readonly PIXFieldId MerchantCity = "60";
 
         /// <summary>
         /// Identificador de exemplo para alterar o campo No. 59 do arquivo PIX (nome do merchant).
         /// </summary>
-        public static readonly PIXFieldId MerchantName = (PIXFieldId)"59";
+        public static readonly PIXFieldId MerchantName = "59";
 
         /// <summary>
         /// Identificador de exemplo para alterar o campo No. 00 do arquivo PIX (indicador formato do payload).
         /// </summary>
-        public static readonly PIXFieldId PayloadFormatIndicator = (PIXFieldId)"00";
+        public static readonly PIXFieldId PayloadFormatIndicator = "00";
 
         /// <summary>
         /// Identificador de exemplo para alterar o campo No. 01 do arquivo PIX (método de ativação do ponto).
         /// </summary>
-        public static readonly PIXFieldId PointOfInitiationMethod = (PIXFieldId)"01";
+        public static readonly PIXFieldId PointOfInitiationMethod = "01";
 
         /// <summary>
         /// Identificador de exemplo para alterar o campo No. 54 do arquivo PIX (valor da transação).
         /// </summary>
-        public static readonly PIXFieldId TransactionAmount = (PIXFieldId)"54";
+        public static readonly PIXFieldId TransactionAmount = "54";
 
         /// <summary>
         /// Identificador de exemplo para alterar o campo No. 53 do arquivo PIX (moeda da transação).
         /// </summary>
-        public static readonly PIXFieldId TransactionCurrency = (PIXFieldId)"53";
+        public static readonly PIXFieldId TransactionCurrency = "53";
 
         /// <summary>
         /// Identificadores dos subcampos do modelo de dados adicionais (campo No. 62) do arquivo PIX.
@@ -87,7 +87,7 @@ namespace DraroLix.Solutions.Primitives.PIX.Tools
             /// <summary>
             /// Identificador de exemplo para alterar o campo/subcampo No. 05 do arquivo PIX (label do documento adicional de referência).
             /// </summary>
-            public static readonly PIXFieldId ReferenceLabel = (PIXFieldId)"05";
+            public static readonly PIXFieldId ReferenceLabel = "05";
         }
 
         /// <summary>
@@ -98,22 +98,22 @@ namespace DraroLix.Solutions.Primitives.PIX.Tools
             /// <summary>
             /// Identificador do campo/subcampo da descrição (campo No. 26 / subcampo No. 02).
             /// </summary>
-            public static readonly PIXFieldId Description = (PIXFieldId)"02";
+            public static readonly PIXFieldId Description = "02";
 
             /// <summary>
             /// Identificador do campo/subcampo do GUI (campo No. 26 / subcampo No. 00).
             /// </summary>
-            public static readonly PIXFieldId GUI = (PIXFieldId)"00";
+            public static readonly PIXFieldId GUI = "00";
 
             /// <summary>
             /// Identificador do campo/subcampo da chave PIX (campo No. 26 / subcampo No. 01).
             /// </summary>
-            public static readonly PIXFieldId Key = (PIXFieldId)"01";
+            public static readonly PIXFieldId Key = "01";
 
             /// <summary>
             /// Identificador do campo/subcampo do URL (campo No. 26 / subcampo No. 25).
             /// </summary>
-            public static readonly PIXFieldId Url = (PIXFieldId)"25";
+            public static readonly PIXFieldId Url = "25";
         }
 
         /// <summary>
