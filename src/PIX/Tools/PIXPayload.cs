@@ -100,7 +100,7 @@ namespace DraroLix.Solutions.Primitives.PIX.Tools
                 subPos += subLen;
 
                 // A repeated sub-field id keeps only its last value.
-                subFields[(PIXFieldId)subId] = new PIXField
+                subFields[subId] = new PIXField
                 {
                     Id = subId,
                     Value = subValue
@@ -140,10 +140,10 @@ namespace DraroLix.Solutions.Primitives.PIX.Tools
         {
             // The CRC covers the data plus its own tag and length "6304". For example, "...6304"
             // plus the 4 hex digits gives the final payload.
-            var string02 = $"{payloadSemCRC}6304";
-            var crc = CalcularCRC16(string02);
+            var payloadComTagCRC = $"{payloadSemCRC}6304";
+            var crc = CalcularCRC16(payloadComTagCRC);
 
-            return $"{string02}{crc}";
+            return $"{payloadComTagCRC}{crc}";
         }
 
         public static bool operator !=(PIXPayload left, PIXPayload right) => !(left == right);
@@ -200,12 +200,12 @@ namespace DraroLix.Solutions.Primitives.PIX.Tools
                 pos += length;
 
                 // Campos agregados (26 e 62)
-                if (id == "26" || id == "62")
+                if (id == PIXFieldId.MerchantAccountInformation.Id || id == PIXFieldId.AdditionalDataFieldTemplate.Id)
                 {
                     fieldData.SubFields = ParseSubFields(value);
                 }
 
-                pixData.Fields[(PIXFieldId)id] = fieldData;
+                pixData.Fields[id] = fieldData;
             }
 
             return pixData;
@@ -254,7 +254,7 @@ namespace DraroLix.Solutions.Primitives.PIX.Tools
         {
             // Sub-field 25 of tag 26 holds the location URL for dynamic codes. When it is absent,
             // EnsureUri receives null and throws ArgumentException.
-            return EnsureUri(GetSubFieldValue((PIXFieldId)"26", "25"));
+            return EnsureUri(GetSubFieldValue(PIXFieldId.MerchantAccountInformation, PIXFieldId.MerchantAccount.Url));
         }
 
         /// <summary>
@@ -264,10 +264,10 @@ namespace DraroLix.Solutions.Primitives.PIX.Tools
         {
             // Only tags 26 and 62 get SubFields from Parse. For any other tag this depends on
             // PIXField providing a non-null SubFields, or it throws.
-            if (!Fields.ContainsKey(fieldId) || !Fields[fieldId].SubFields.ContainsKey((PIXFieldId)subFieldId))
+            if (!Fields.ContainsKey(fieldId) || !Fields[fieldId].SubFields.ContainsKey(subFieldId))
                 return null;
 
-            return Fields[fieldId].SubFields[(PIXFieldId)subFieldId].Value;
+            return Fields[fieldId].SubFields[subFieldId].Value;
         }
 
         public override string ToString() => BRCode;
