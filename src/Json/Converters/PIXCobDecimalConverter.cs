@@ -18,42 +18,42 @@ namespace DraroLix.Solutions.Primitives.Json.Converters
 
             if (reader.TokenType == JsonToken.StartObject)
             {
-                var restore = JObject.Load(reader);
+                var jObject = JObject.Load(reader);
                 var valor = default(Valor);
-                valor.Original = valor.Original == decimal.Zero ? restore["original"].ToObject<decimal>(serializer) : valor.Original;
+                valor.Original = valor.Original == decimal.Zero ? jObject["original"].ToObject<decimal>(serializer) : valor.Original;
 
-                if (restore["abatimento"] != null)
+                if (jObject["abatimento"] != null)
                 {
-                    valor.Abatimento = TryConvertValue(restore["abatimento"], serializer, (token) =>
+                    valor.Abatimento = TryConvertValue(jObject["abatimento"], serializer, (token) =>
                     {
                         return token["valorPerc"] == null ? token.ToObject<decimal>(serializer) : token["valorPerc"].ToObject<decimal>(serializer);
                     });
                 }
 
-                if (restore["desconto"] != null)
+                if (jObject["desconto"] != null)
                 {
-                    valor.Desconto = TryConvertValue(restore["desconto"], serializer, (token) =>
+                    valor.Desconto = TryConvertValue(jObject["desconto"], serializer, (token) =>
                     {
-                        var restoreDesconto = token.ToObject<decimal>(serializer);
-                        return restoreDesconto != decimal.Zero ? new Desconto { Valor = restoreDesconto } : null;
+                        var valorDesconto = token.ToObject<decimal>(serializer);
+                        return valorDesconto != decimal.Zero ? new Desconto { Valor = valorDesconto } : null;
                     });
                 }
 
-                if (restore["juros"] != null)
+                if (jObject["juros"] != null)
                 {
-                    valor.Juros = TryConvertValue(restore["juros"], serializer, (token) =>
+                    valor.Juros = TryConvertValue(jObject["juros"], serializer, (token) =>
                     {
-                        var restoreJuros = token.ToObject<decimal>(serializer);
-                        return restoreJuros != decimal.Zero ? new Juros { Valor = restoreJuros } : null;
+                        var valorJuros = token.ToObject<decimal>(serializer);
+                        return valorJuros != decimal.Zero ? new Juros { Valor = valorJuros } : null;
                     });
                 }
 
-                if (restore["multa"] != null)
+                if (jObject["multa"] != null)
                 {
-                    valor.Multa = TryConvertValue(restore["multa"], serializer, (token) =>
+                    valor.Multa = TryConvertValue(jObject["multa"], serializer, (token) =>
                     {
-                        var restoreMulta = token.ToObject<decimal>(serializer);
-                        return restoreMulta != decimal.Zero ? new Multa { Valor = restoreMulta } : null;
+                        var valorMulta = token.ToObject<decimal>(serializer);
+                        return valorMulta != decimal.Zero ? new Multa { Valor = valorMulta } : null;
                     });
                 }
 
@@ -201,8 +201,7 @@ namespace DraroLix.Solutions.Primitives.Json.Converters
                     return;
                 }
 
-                var encode = Convert.ToDecimal(value).ToString("F2").Replace(",", ".");
-                writer.WriteValue(encode);
+                writer.WriteValue(Convert.ToDecimal(value).ToString("F2").Replace(",", "."));
             }
             catch (Exception ex)
             {
