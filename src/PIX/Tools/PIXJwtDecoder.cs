@@ -73,13 +73,13 @@ namespace DraroLix.Solutions.Primitives.PIX.Tools
                 var jwt = await response.Content.ReadAsStringAsync();
                 if (response.StatusCode == HttpStatusCode.BadRequest)
                 {
-                    var exceptions = JsonConvert.DeserializeObject<PIXViolationResponse>(jwt);
-                    if (exceptions == null || exceptions.Violacoes.IsNullOrEmpty())
+                    var violationResponse = JsonConvert.DeserializeObject<PIXViolationResponse>(jwt);
+                    if (violationResponse == null || violationResponse.Violacoes.IsNullOrEmpty())
                     {
                         ThrowException(response, jwt);
                     }
 
-                    var erro = ExceptionHandler.Run(() => exceptions.Violacoes.FirstOrDefault());
+                    var erro = ExceptionHandler.Run(() => violationResponse.Violacoes.FirstOrDefault());
                     if (erro == null)
                     {
                         ThrowException(response, jwt);
