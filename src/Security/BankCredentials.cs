@@ -9,7 +9,7 @@ namespace DraroLix.Solutions.Primitives.Security
     public struct BankCredentials
     {
         private BoletoHibridoCredentials _boletoHibridoCredentials;
-        private ExtratoCredentials _extCredentials;
+        private ExtratoCredentials _extratoCredentials;
         private PIXCredentials _pixCredentials;
         private SisPagCredentials _sisPagCredentials;
 
@@ -53,8 +53,8 @@ namespace DraroLix.Solutions.Primitives.Security
         /// </summary>
         public ExtratoCredentials ExtratoCredentials
         {
-            get => _extCredentials ??= new ExtratoCredentials();
-            set => _extCredentials = value;
+            get => _extratoCredentials ??= new ExtratoCredentials();
+            set => _extratoCredentials = value;
         }
 
         /// <summary>
