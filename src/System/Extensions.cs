@@ -8,11 +8,10 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using Unimake.Validators.Exceptions;
-using EBB = DraroLix.Solutions.Primitives.Billet.Models;
-using EBK = DraroLix.Solutions.Primitives.Enumerations.CNAB;
-using EBQR = DraroLix.Solutions.Primitives.PIX.QrCode;
-using EBS = DraroLix.Solutions.Primitives.Exceptions;
-using EE = DraroLix.Solutions.Primitives;
+using BilletModels = DraroLix.Solutions.Primitives.Billet.Models;
+using CNAB = DraroLix.Solutions.Primitives.Enumerations.CNAB;
+using QrCode = DraroLix.Solutions.Primitives.PIX.QrCode;
+using Exceptions = DraroLix.Solutions.Primitives.Exceptions;
 using Primitives = DraroLix.Solutions.Primitives;
 
 namespace System
@@ -151,7 +150,7 @@ namespace System
 		/// <param name="enumeration">O valor da enumeração.</param>
 		/// <param name="size">O tamanho que o <see cref="string"/> terá de saída.</param>
 		/// <returns>O número formatado, ou espaços no tamanho passado caso não haja valor.</returns>
-		public static string Format(this EBK.IsencaoCPMF? enumeration, int size)
+		public static string Format(this CNAB.IsencaoCPMF? enumeration, int size)
 		{
 			if (!enumeration.HasValue)
 			{
@@ -739,7 +738,7 @@ namespace System
 		/// Checks the name, optionally the code, then delegates to Conta.Validate; a null Conta is
 		/// left to that call.
 		/// </summary>
-		public static void Validate(this EBB.Beneficiario beneficiario, bool ignoreBeneficiarioCodigo = false)
+		public static void Validate(this BilletModels.Beneficiario beneficiario, bool ignoreBeneficiarioCodigo = false)
 		{
 			if (beneficiario is null)
 			{
@@ -759,7 +758,7 @@ namespace System
 		/// <summary>
 		/// A null config is accepted as "use defaults"; each limit below is inclusive.
 		/// </summary>
-		public static void Validate(this EBQR.QRCodeConfig config)
+		public static void Validate(this QrCode.QRCodeConfig config)
 		{
 			if (config is null)
 			{
@@ -768,19 +767,19 @@ namespace System
 
 			if (!RangeValidator.ValidateRange(config.Quality, 1, 100))
 			{
-				throw new ArgumentException($"{nameof(EBQR.QRCodeConfig)}.{nameof(config.Quality)}: " +
+				throw new ArgumentException($"{nameof(QrCode.QRCodeConfig)}.{nameof(config.Quality)}: " +
 					$"O valor deve ser entre 1 e 100.");
 			}
 
 			if (!RangeValidator.ValidateRange(config.Width, 32, 640))
 			{
-				throw new ArgumentException($"{nameof(EBQR.QRCodeConfig)}.{nameof(config.Width)}: " +
+				throw new ArgumentException($"{nameof(QrCode.QRCodeConfig)}.{nameof(config.Width)}: " +
 					$"O valor deve ser entre 32 e 640.");
 			}
 
 			if (!RangeValidator.ValidateRange(config.Height, 32, 640))
 			{
-				throw new ArgumentException($"{nameof(EBQR.QRCodeConfig)}. {nameof(config.Height)}: " +
+				throw new ArgumentException($"{nameof(QrCode.QRCodeConfig)}. {nameof(config.Height)}: " +
 					$"O valor deve ser entre 32 e 640.");
 			}
 
@@ -788,7 +787,7 @@ namespace System
 			// accepted values.
 			if (!config.ImageFormat.ValidateValue(nameof(config.ImageFormat), throwException: false))
 			{
-				throw new ArgumentException($"{nameof(EBQR.QRCodeConfig)}.{nameof(config.ImageFormat)}: " +
+				throw new ArgumentException($"{nameof(QrCode.QRCodeConfig)}.{nameof(config.ImageFormat)}: " +
 					$"O valor deve ser uma das opções:" + Environment.NewLine +
 					GetImageFormatEnumValues());
 			}
@@ -811,18 +810,18 @@ namespace System
 		}
 
 		/// <summary>
-		/// Verifica se o texto passado no valor é maior que o tamanho passado e lança uma <see cref="EBS.MaximumLengthExceededException"/> caso não satisfaça.
+		/// Verifica se o texto passado no valor é maior que o tamanho passado e lança uma <see cref="Exceptions.MaximumLengthExceededException"/> caso não satisfaça.
 		/// </summary>
 		/// <param name="text">Texto a ser analisado.</param>
 		/// <param name="size">O tamanho máximo que o texto pode ter.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="text"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="Exceptions.MaximumLengthExceededException"><paramref name="text"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this string text, int size, string propertyName)
 		{
 			// Null passes, since the lifted comparison is false.
 			if (text?.Length > size)
 			{
-				throw new EBS.MaximumLengthExceededException(propertyName, size);
+				throw new Exceptions.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -833,7 +832,7 @@ namespace System
 		/// <param name="wholeNumberSize">O tamanho da parte inteira.</param>
 		/// <param name="decimalNumberSize">O tamanho da parte decimal.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="Exceptions.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this float number, int wholeNumberSize, int decimalNumberSize, string propertyName)
 		{
 			int size = wholeNumberSize + decimalNumberSize;
@@ -842,7 +841,7 @@ namespace System
 			// string and fail here; extra decimals are cut and never fail.
 			if (number.Format(wholeNumberSize, decimalNumberSize)?.Length > size)
 			{
-				throw new EBS.MaximumLengthExceededException(propertyName, size);
+				throw new Exceptions.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -853,14 +852,14 @@ namespace System
 		/// <param name="wholeNumberSize">O tamanho da parte inteira.</param>
 		/// <param name="decimalNumberSize">O tamanho da parte decimal.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="Exceptions.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this double number, int wholeNumberSize, int decimalNumberSize, string propertyName)
 		{
 			int size = wholeNumberSize + decimalNumberSize;
 
 			if (number.Format(wholeNumberSize, decimalNumberSize)?.Length > size)
 			{
-				throw new EBS.MaximumLengthExceededException(propertyName, size);
+				throw new Exceptions.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -871,7 +870,7 @@ namespace System
 		/// <param name="wholeNumberSize">O tamanho da parte inteira.</param>
 		/// <param name="decimalNumberSize">O tamanho da parte decimal.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="Exceptions.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this double? number, int wholeNumberSize, int decimalNumberSize, string propertyName)
 		{
 			int size = wholeNumberSize + decimalNumberSize;
@@ -879,7 +878,7 @@ namespace System
 			// A null value formats to exactly size zeros and so always passes.
 			if (number.Format(wholeNumberSize, decimalNumberSize)?.Length > size)
 			{
-				throw new EBS.MaximumLengthExceededException(propertyName, size);
+				throw new Exceptions.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -890,14 +889,14 @@ namespace System
 		/// <param name="wholeNumberSize">O tamanho da parte inteira.</param>
 		/// <param name="decimalNumberSize">O tamanho da parte decimal.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="Exceptions.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this decimal number, int wholeNumberSize, int decimalNumberSize, string propertyName)
 		{
 			int size = wholeNumberSize + decimalNumberSize;
 
 			if (number.Format(wholeNumberSize, decimalNumberSize)?.Length > size)
 			{
-				throw new EBS.MaximumLengthExceededException(propertyName, size);
+				throw new Exceptions.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -907,12 +906,12 @@ namespace System
 		/// <param name="number">O número a se examinado.</param>
 		/// <param name="size">O tamanho que a propriedade deve ter.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="Exceptions.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this byte number, int size, string propertyName)
 		{
 			if (number.ToString().Length > size)
 			{
-				throw new EBS.MaximumLengthExceededException(propertyName, size);
+				throw new Exceptions.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -922,12 +921,12 @@ namespace System
 		/// <param name="number">O número a se examinado.</param>
 		/// <param name="size">O tamanho que a propriedade deve ter.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="Exceptions.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this short number, int size, string propertyName)
 		{
 			if (number.ToString().Length > size)
 			{
-				throw new EBS.MaximumLengthExceededException(propertyName, size);
+				throw new Exceptions.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -937,12 +936,12 @@ namespace System
 		/// <param name="number">O número a se examinado.</param>
 		/// <param name="size">O tamanho que a propriedade deve ter.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="Exceptions.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this int number, int size, string propertyName)
 		{
 			if (number.ToString().Length > size)
 			{
-				throw new EBS.MaximumLengthExceededException(propertyName, size);
+				throw new Exceptions.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -952,12 +951,12 @@ namespace System
 		/// <param name="number">O número a se examinado.</param>
 		/// <param name="size">O tamanho que a propriedade deve ter.</param>
 		/// <param name="propertyName">A propriedade que está sendo validada.</param>
-		/// <exception cref="EBS.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="Exceptions.MaximumLengthExceededException"><paramref name="number"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMaxLength(this long number, int size, string propertyName)
 		{
 			if (number.ToString().Length > size)
 			{
-				throw new EBS.MaximumLengthExceededException(propertyName, size);
+				throw new Exceptions.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -974,7 +973,7 @@ namespace System
 
 			if (value.ToString().Length > size)
 			{
-				throw new EBS.MaximumLengthExceededException(propertyName, size);
+				throw new Exceptions.MaximumLengthExceededException(propertyName, size);
 			}
 		}
 
@@ -984,13 +983,13 @@ namespace System
 		/// <param name="text">O texto a ser analisado.</param>
 		/// <param name="fieldName">O nome da propriedade sendo validada.</param>
 		/// <param name="minimumLength">O comprimento mínimo necessário.</param>
-		/// <exception cref="EBS.MinimumLengthRequiredException"><paramref name="text"/> não satisfaz a necessidades da validação.</exception>
+		/// <exception cref="Exceptions.MinimumLengthRequiredException"><paramref name="text"/> não satisfaz a necessidades da validação.</exception>
 		public static void ValidateMinimumLength(this string text, string fieldName, int minimumLength)
 		{
 			// Null counts as length 0.
 			if ((text?.Length ?? 0) < minimumLength)
 			{
-				throw new EBS.MinimumLengthRequiredException(fieldName, minimumLength);
+				throw new Exceptions.MinimumLengthRequiredException(fieldName, minimumLength);
 			}
 		}
 
@@ -1005,7 +1004,7 @@ namespace System
 				return;
 			}
 
-			throw new EBS.DraroLixPrimitiveException($"O valor '{value}' não satisfaz o padrão '{regex}'.");
+			throw new Exceptions.DraroLixPrimitiveException($"O valor '{value}' não satisfaz o padrão '{regex}'.");
 		}
 
 		/// <summary>
@@ -1065,7 +1064,7 @@ namespace System
 		/// <exception cref="RequiredFieldException">
 		/// <paramref name="value"/> está nulo ou não é um valor válido conforme a enumeração de banco que ele pertence.
 		/// </exception>
-		public static void ValidateRequiredField(this EE.Enumerations.Banco? value, string fieldName)
+		public static void ValidateRequiredField(this Primitives.Enumerations.Banco? value, string fieldName)
 		{
 			if (!value.HasValue)
 			{
@@ -1088,9 +1087,9 @@ namespace System
 		/// <exception cref="RequiredFieldException">
 		/// <paramref name="value"/> está nulo ou não é um valor válido conforme a enumeração de banco que ele pertence.
 		/// </exception>
-		public static void ValidateRequiredField(this EE.Enumerations.Banco value, string fieldName)
+		public static void ValidateRequiredField(this Primitives.Enumerations.Banco value, string fieldName)
 		{
-			if (!Enum.IsDefined(typeof(EE.Enumerations.Banco), value))
+			if (!Enum.IsDefined(typeof(Primitives.Enumerations.Banco), value))
 			{
 				throw new RequiredFieldException(fieldName);
 			}
@@ -1147,12 +1146,12 @@ namespace System
 			// the regex then only rejects non-alphanumeric characters.
 			if (txId.Length < 26)
 			{
-				throw new EBS.MinimumLengthRequiredException(nameof(txId), 26);
+				throw new Exceptions.MinimumLengthRequiredException(nameof(txId), 26);
 			}
 
 			if (txId.Length > 35)
 			{
-				throw new EBS.MaximumLengthExceededException(nameof(txId), 35);
+				throw new Exceptions.MaximumLengthExceededException(nameof(txId), 35);
 			}
 
 			txId.ValidateRegex(nameof(txId), "^[a-zA-Z0-9]{26,35}$");
