@@ -192,9 +192,9 @@ namespace System
 		/// <summary>
 		/// Retorna o texto recebido, ou um texto vazio caso seja nulo.
 		/// </summary>
-		/// <param name="character">O texto a ser formatado.</param>
+		/// <param name="text">O texto a ser formatado.</param>
 		/// <returns>Um texto nunca nulo.</returns>
-		public static string Format(this string character) => string.IsNullOrEmpty(character) ? string.Empty : character;
+		public static string Format(this string text) => string.IsNullOrEmpty(text) ? string.Empty : text;
 
 		/// <summary>
 		/// Formata um <see cref="float"/> sem separador decimal, com a parte inteira completada com zeros a esquerda e a parte decimal com zeros a direita.
@@ -437,14 +437,14 @@ namespace System
 			}
 
 			string[] split = new string[sizes.Length];
-			int section = 0;
+			int position = 0;
 
 			for (int i = 0; i < sizes.Length; i++)
 			{
 				// Each piece starts where the previous one ended; sizes whose sum exceeds the text
 				// length throw from Substring.
-				split[i] = text.Substring(section, sizes[i]);
-				section += sizes[i];
+				split[i] = text.Substring(position, sizes[i]);
+				position += sizes[i];
 			}
 
 			return split;
@@ -1197,14 +1197,14 @@ namespace System
 		/// <summary>
 		/// Verifica se o valor de um texto é válido.
 		/// </summary>
-		/// <param name="character">O valor do texto.</param>
+		/// <param name="text">O valor do texto.</param>
 		/// <param name="propertyName">O nome da propriedade.</param>
-		/// <exception cref="InvalidOperationException"><paramref name="character"/> não é válido.</exception>
-		public static void ValidateValue(this string character, string propertyName)
+		/// <exception cref="InvalidOperationException"><paramref name="text"/> não é válido.</exception>
+		public static void ValidateValue(this string text, string propertyName)
 		{
-			if (character is null)
+			if (text is null)
 			{
-				throw new InvalidOperationException($"'{character}' não é um valor válido para a propriedade {propertyName}.");
+				throw new InvalidOperationException($"'{text}' não é um valor válido para a propriedade {propertyName}.");
 			}
 		}
 
