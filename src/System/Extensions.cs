@@ -514,7 +514,7 @@ namespace System
 		public static DateTime? ToDateOrNull(this string text)
 		{
 			// Null text, like blank or all-zero text, gives null.
-			return !string.IsNullOrWhiteSpace(text?.Trim(' ', '0')) ? text.ToDate() : (DateTime?)null;
+			return !string.IsNullOrWhiteSpace(text?.Trim(' ', '0')) ? text.ToDate() : null;
 		}
 
 		/// <summary>
