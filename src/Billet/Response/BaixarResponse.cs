@@ -20,6 +20,6 @@ namespace DraroLix.Solutions.Primitives.Billet.Response
         public static BaixarResponse Ok() => new BaixarResponse(HttpStatusCode.OK);
 
         /// <inheritdoc/>
-        public static new BaixarResponse Ok(HttpStatusCode statusCode) => new BaixarResponse(statusCode);
+        public static BaixarResponse Ok(HttpStatusCode statusCode) => new BaixarResponse(statusCode);
     }
 }
